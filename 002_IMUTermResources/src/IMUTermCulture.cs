@@ -43,6 +43,7 @@ namespace IMUTermResources
                     Iresx = res_cn;
                     break;
             }
+            Language = currentculture;
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(culture);
             CurrentCultureChanged?.Invoke(currentculture);
         }

@@ -1257,12 +1257,12 @@ namespace IMUTermResources
 
         public string CANDlg_CurrentEXTFormat
         {
-            get {return IMUTermResources.Properties.Resource_JA.CANDlg_CurrentEXTFormat; }
+            get {return IMUTermResources.Properties.Resource_EN.CANDlg_CurrentEXTFormat; }
         }
 
         public string CANDlg_CurrentSTDFormat
         {
-            get { return IMUTermResources.Properties.Resource_JA.CANDlg_CurrentSTDFormat; }
+            get { return IMUTermResources.Properties.Resource_EN.CANDlg_CurrentSTDFormat; }
         }
 
         /// <summary>
