@@ -408,23 +408,8 @@ namespace ZenveTia
                 lblPositionTime.Visible = true;
                 lblPositionTime.Location = new Point((int)sensX + 5, picWave.Location.Y + 5);
                 string temp = string.Empty;
-                if (this.TrgItem == TrgItemEnum.StrgTime_Equal && !TrgIsGE)
-                {
-                    if (PosSettingTime == 9999)
-                    {
-                        temp = Res.Iresx.DigitalOsilloInpositionTime + Res.Iresx.DigitalOsilloInpositionTimeError;
-                    }
-                    else
-                    {
-                        temp = Res.Iresx.DigitalOsilloInpositionTime + (PosSettingTime * LogWork.LogPeriod) + " [msec]";
-                    }
-                }
-                else
-                {
-                    temp = Res.Iresx.DigitalOsilloTriggerCondition + cmbTrgCond.Text;
-                    PosSettingTime = 0;
-
-                }
+                temp = Res.Iresx.DigitalOsilloTriggerCondition + cmbTrgCond.Text;
+                PosSettingTime = 0;
 
                 switch (TrgStone)
                 {

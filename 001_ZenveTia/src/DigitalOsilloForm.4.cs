@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using ZenveTia.Properties;
 
-using Res;
 
 namespace ZenveTia
 {
@@ -562,7 +561,7 @@ namespace ZenveTia
 				PitchFont = AppFont.ArialRegular8;
 				AzimuthFont = AppFont.ArialRegular8;
 
-				picWave.Cursor = new Cursor(new MemoryStream(Resources.HandOpen));
+				picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandOpen));
 
 				ReDrawWave();
 
@@ -613,7 +612,7 @@ namespace ZenveTia
 					EnableWaveOffsetMove = true;
 
 					//カーソルの見た目の変更
-					picWave.Cursor = new Cursor(new MemoryStream(Resources.HandClose));
+					picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandClose));
 				}
 			} 
 			else	//未選択の時
@@ -621,7 +620,7 @@ namespace ZenveTia
 				if (IsHold)
 				{
 					//カーソルの見た目の変更
-					picWave.Cursor = new Cursor(new MemoryStream(Resources.HandClose));
+					picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandClose));
 				}
 				else
 				{
@@ -644,7 +643,7 @@ namespace ZenveTia
 			if (IsHold)
 			{
 				//カーソルの見た目の変更
-				picWave.Cursor = new Cursor(new MemoryStream(Resources.HandOpen));
+				picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandOpen));
 			}
 			else
 			{
@@ -676,7 +675,7 @@ namespace ZenveTia
 			}
 			catch (Exception ex)
 			{
-				Iresx.CommonCatchErrorMessage(ex);
+				Res.Iresx.CommonCatchErrorMessage(ex);
 			}
 		}
 
@@ -698,7 +697,7 @@ namespace ZenveTia
 			}
 			catch (Exception ex)
 			{
-				Iresx.CommonCatchErrorMessage(ex);
+				Res.Iresx.CommonCatchErrorMessage(ex);
 			}
 		}
 
@@ -951,7 +950,7 @@ namespace ZenveTia
 		{
 			try
 			{
-				OpenFileDialog.Title = Iresx.DigitalOsilloLogOpenTitle;
+				OpenFileDialog.Title = Res.Iresx.DigitalOsilloLogOpenTitle;
 				if (FileOpenInitialDirectory == "")
 				{
 					// 前回使用したファイルがなかったとき、
@@ -1018,7 +1017,7 @@ namespace ZenveTia
 					{
 						throw new ArithmeticException();        //フォーマットエラー
 					}
-					InitProgressBar(Iresx.DigitalOsilloLogConvert, 1);
+					InitProgressBar(Res.Iresx.DigitalOsilloLogConvert, 1);
 					this.Refresh();
 
 					for (int i = 0; i < LogWork.LogLength; i++)	//ログ領域全体を読み込むまで繰り返し
@@ -1045,7 +1044,7 @@ namespace ZenveTia
 			{
 				DataMsg.Close();
 				this.Cursor = Cursors.Default;
-				Iresx.CommonFileFormatError();
+				Res.Iresx.CommonFileFormatError();
 			}
 		}
 		#endregion

@@ -1,6 +1,5 @@
 namespace ZenveTia
 {
-	using IMU;
 	using IMUTermResources;
 	using System;
 	using System.Drawing;
@@ -49,47 +48,47 @@ namespace ZenveTia
 				{
 					case ANGVEL_X_TAG:
 						Properties.Settings.Default.WAVE_AngVelX_Div = num;
-						this.AngVelX_Div = num;
+						AngVelX_Div = num;
 						break;
 
 					case ANGVEL_Y_TAG:
 						Properties.Settings.Default.WAVE_AngVelY_Div = num;
-						this.AngVelY_Div = num;
+						AngVelY_Div = num;
 						break;
 
 					case ANGVEL_Z_TAG:
 						Properties.Settings.Default.WAVE_AngVelZ_Div = num;
-						this.AngVelZ_Div = num;
+						AngVelZ_Div = num;
 						break;
 
 					case ACCELE_X_TAG:
 						Properties.Settings.Default.WAVE_AcceleX_Div = num;
-						this.AcceleX_Div = num;
+						AcceleX_Div = num;
 						break;
 
 					case ACCELE_Y_TAG:
 						Properties.Settings.Default.WAVE_AcceleY_Div = num;
-						this.AcceleY_Div = num;
+						AcceleY_Div = num;
 						break;
 
 					case ACCELE_Z_TAG:
 						Properties.Settings.Default.WAVE_AcceleZ_Div = num;
-						this.AcceleZ_Div = num;
+						AcceleZ_Div = num;
 						break;
 
 					case ROOL_TAG:
 						Properties.Settings.Default.WAVE_Rool_Div = num;
-						this.Rool_Div = num;
+						Rool_Div = num;
 						break;
 
 					case PITCH_TAG:
 						Properties.Settings.Default.WAVE_Pitch_Div = num;
-						this.Pitch_Div = num;
+						Pitch_Div = num;
 						break;
 
 					case AZIMUTH_TAG:
 						Properties.Settings.Default.WAVE_Azimuth_Div = num;
-						this.Azimuth_Div = num;
+						Azimuth_Div = num;
 						break;
 				}
 				this.ComboScaleBackupText = box.Text;
@@ -126,54 +125,54 @@ namespace ZenveTia
 			{
 				case ANGVEL_X_TAG:
 					Properties.Settings.Default.WAVE_AngVelX_Div = num2;
-					this.AngVelX_Div = num2;
+					AngVelX_Div = num2;
 					break;
 
 				case ANGVEL_Y_TAG:
 					Properties.Settings.Default.WAVE_AngVelY_Div = num2;
-					this.AngVelY_Div = num2;
+					AngVelY_Div = num2;
 					break;
 
 				case ANGVEL_Z_TAG:
 					Properties.Settings.Default.WAVE_AngVelZ_Div = num2;
-					this.AngVelZ_Div = num2;
+					AngVelZ_Div = num2;
 					break;
 
 				case ACCELE_X_TAG:
 					Properties.Settings.Default.WAVE_AcceleX_Div = num2;
-					this.AcceleX_Div = num2;
+					AcceleX_Div = num2;
 					break;
 
 				case ACCELE_Y_TAG:
 					Properties.Settings.Default.WAVE_AcceleY_Div = num2;
-					this.AcceleY_Div = num2;
+					AcceleY_Div = num2;
 					break;
 
 				case ACCELE_Z_TAG:
 					Properties.Settings.Default.WAVE_AcceleZ_Div = num2;
-					this.AcceleZ_Div = num2;
+					AcceleZ_Div = num2;
 					break;
 
 				case ROOL_TAG:
 					Properties.Settings.Default.WAVE_Rool_Div = num2;
-					this.Rool_Div = num2;
+					Rool_Div = num2;
 					break;
 
 				case PITCH_TAG:
 					Properties.Settings.Default.WAVE_Pitch_Div = num2;
-					this.Pitch_Div = num2;
+					Pitch_Div = num2;
 					break;
 
 				case AZIMUTH_TAG:
 					Properties.Settings.Default.WAVE_Azimuth_Div = num2;
-					this.Azimuth_Div = num2;
+					Azimuth_Div = num2;
 					break;
 
 				case "SCALE":
-					if ((num / this.LogWork.LogPeriod) > 0)
+					if ((num / LogWork.LogPeriod) > 0)
 					{
 						Properties.Settings.Default.WAVE_T_DIV = num;
-						this.T_Div = num / this.LogWork.LogPeriod;
+						T_Div = num / LogWork.LogPeriod;
 						break;
 					}
 					this.cmbScale.SelectedIndex = this.prevcmbScaleIndex;
@@ -207,57 +206,12 @@ namespace ZenveTia
 
 		private void cmbTrgCond_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			string text = this.cmbTrgCond.Text;
-			switch (text)
+			if (this.cmbTrgCond.SelectedIndex >= 0)
 			{
-				case "指令有り":
-				case "有指令":
-				case "Cmd":
-					this.TrgItem = TrgItemEnum.TRG_CMD;
-					this.numTrgCond.Enabled = false;
-					this.rdoCondUp.Text = "↑";
-					this.rdoCondDown.Text = "↓";
-					break;
-
-				case "インポジ":
-				case "定位":
-				case "In-Pos":
-					this.TrgItem = TrgItemEnum.TRG_INPOS;
-					this.numTrgCond.Enabled = false;
-					this.rdoCondUp.Text = "↑";
-					this.rdoCondDown.Text = "↓";
-					break;
-
-				case "電流":
-				case "电流":
-				case "Current":
-					this.TrgItem = TrgItemEnum.TRG_CUR;
-					this.numTrgCond.Increment = new decimal(5, 0, 0, false, 1);
-					this.numTrgCond.DecimalPlaces = 2;
-					this.numTrgCond.Enabled = true;
-					this.rdoCondUp.Text = Res.Iresx.DigitalOsilloGe;
-					this.rdoCondDown.Text = Res.Iresx.DigitalOsilloLe;
-					break;
-
-				case "偏差":
-				case "Error":
-					this.TrgItem = TrgItemEnum.TRG_ERR;
-					this.numTrgCond.DecimalPlaces = 0;
-					this.numTrgCond.Enabled = true;
-					this.rdoCondUp.Text = Res.Iresx.DigitalOsilloGe;
-					this.rdoCondDown.Text = Res.Iresx.DigitalOsilloLe;
-					break;
-
-				case "速度":
-				case "Speed":
-					this.TrgItem = TrgItemEnum.TRG_VEL;
-					this.numTrgCond.Increment = 100M;
-					this.numTrgCond.DecimalPlaces = 0;
-					this.numTrgCond.Enabled = true;
-					this.rdoCondUp.Text = Res.Iresx.DigitalOsilloGe;
-					this.rdoCondDown.Text = Res.Iresx.DigitalOsilloLe;
-					break;
+				this.TrgItem = (TrgItemEnum) this.cmbTrgCond.SelectedIndex;
 			}
+			this.rdoCondUp.Text = Res.Iresx.DigitalOsilloGe;
+			this.rdoCondDown.Text = Res.Iresx.DigitalOsilloLe;
 			this.TrgIsGE = false;
 			if (this.rdoCondUp.Checked)
 			{
@@ -271,14 +225,7 @@ namespace ZenveTia
 		private void numTrgCond_ValueChanged(object sender, EventArgs e)
 		{
 			this.BackupTrgValue[(int) this.TrgItem] = (double) this.numTrgCond.Value;
-			if (this.TrgItem == TrgItemEnum.TRG_CUR)
-			{
-				this.TrgValue = (int) (this.BackupTrgValue[(int) this.TrgItem] * 100.0);
-			}
-			else
-			{
-				this.TrgValue = (int) this.BackupTrgValue[(int) this.TrgItem];
-			}
+			this.TrgValue = (int) this.BackupTrgValue[(int) this.TrgItem];
 		}
 
 		private void rdoCondUp_CheckedChanged(object sender, EventArgs e)
@@ -307,25 +254,25 @@ namespace ZenveTia
 			Properties.Settings.Default.LogTime = (int) this.numLogTime.Value;
 			int logLen = ((int) this.numLogTime.Value) * 0x3e8;
 			this.LogTimeValueChanged(logLen);
-			this.BackupLogLength = this.LogWork.LogLength;
+			this.BackupLogLength = LogWork.LogLength;
 			this.pnlBase.Focus();
 		}
 
 		private void LogTimeValueChanged(int len)
 		{
-			this.LogWork.LogLength = len / this.LogWork.LogPeriod;
-			this.LogData = new double[12, this.LogWork.LogLength];
+			LogWork.LogLength = len / LogWork.LogPeriod;
+			this.LogData = new double[12, LogWork.LogLength];
 			this.LogPtr = 0;
 		}
 
 		public void LogTimeValueChanged()
 		{
-			this.LogWork.LogLength = (((int) this.numLogTime.Value) * 0x3e8) / this.LogWork.LogPeriod;
-			this.LogData = new double[12, this.LogWork.LogLength];
-			this.BackupLogLength = this.LogWork.LogLength;
+			LogWork.LogLength = (((int) this.numLogTime.Value) * 0x3e8) / LogWork.LogPeriod;
+			this.LogData = new double[12, LogWork.LogLength];
+			this.BackupLogLength = LogWork.LogLength;
 			for (int i = 0; i < this.cmbScale.Items.Count; i++)
 			{
-				if ((Convert.ToInt32(this.cmbScale.Items[i]) / this.LogWork.LogPeriod) > 0)
+				if ((Convert.ToInt32(this.cmbScale.Items[i]) / LogWork.LogPeriod) > 0)
 				{
 					this.cmbScale.SelectedIndex = i;
 					break;

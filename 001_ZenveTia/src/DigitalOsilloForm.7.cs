@@ -18,8 +18,6 @@ using System.Reflection;
 using System.Threading;
 using System.Runtime.InteropServices;
 
-using mos_canlib;
-using mos_comm;
 
 using IMUTermResources;
 #endregion
@@ -210,13 +208,13 @@ namespace ZenveTia
                                 // branch except Chinese writes the Japanese text.
                                 switch (Res.Language)
                                 {
-                                    case CultureName.Japanese:
+                                    case CultureName.JA:
                                         ItemName = "ステータス";
                                         break;
-                                    case CultureName.English:
+                                    case CultureName.EN:
                                         ItemName = "ステータス";
                                         break;
-                                    case CultureName.Chinese:
+                                    case CultureName.CN:
                                         ItemName = "状态";
                                         break;
                                     default:
@@ -231,13 +229,13 @@ namespace ZenveTia
                             case 4:
                                 switch (Res.Language)
                                 {
-                                    case CultureName.Japanese:
+                                    case CultureName.JA:
                                         ItemName = "パラメタ1";
                                         break;
-                                    case CultureName.English:
+                                    case CultureName.EN:
                                         ItemName = "パラメタ1";
                                         break;
-                                    case CultureName.Chinese:
+                                    case CultureName.CN:
                                         ItemName = "参数1";
                                         break;
                                     default:
@@ -252,13 +250,13 @@ namespace ZenveTia
                             case 5:
                                 switch (Res.Language)
                                 {
-                                    case CultureName.Japanese:
+                                    case CultureName.JA:
                                         ItemName = "パラメタ2";
                                         break;
-                                    case CultureName.English:
+                                    case CultureName.EN:
                                         ItemName = "パラメタ2";
                                         break;
-                                    case CultureName.Chinese:
+                                    case CultureName.CN:
                                         ItemName = "参数2";
                                         break;
                                     default:
@@ -271,13 +269,13 @@ namespace ZenveTia
                             case 6:
                                 switch (Res.Language)
                                 {
-                                    case CultureName.Japanese:
+                                    case CultureName.JA:
                                         ItemName = "パラメタ3";
                                         break;
-                                    case CultureName.English:
+                                    case CultureName.EN:
                                         ItemName = "パラメタ3";
                                         break;
-                                    case CultureName.Chinese:
+                                    case CultureName.CN:
                                         ItemName = "参数3";
                                         break;
                                     default:

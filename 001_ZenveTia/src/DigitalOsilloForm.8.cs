@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using ZenveTia;
-using ROOTDEV;
-using canlibCLSNET;
 
 using IMUTermResources;
 using System.Drawing.Drawing2D;

@@ -70,7 +70,7 @@ namespace ZenveTia
             AZIMUTH,
         }
         private TrgItemEnum TrgItem;
-        private readonly double[] BackupTrgValue = new double[5];
+        private readonly double[] BackupTrgValue = new double[9];
         private int TrgValue;
         private bool TrgIsGE;
 

@@ -715,7 +715,7 @@ namespace ZenveTia
             {
                 if (RdoJapanese.Checked) // 日本語
                 {
-                    Properties.Settings.Default.CultureType = CultureName.Japanese;
+                    Properties.Settings.Default.CultureType = CultureName.JA;
                     Resources.SetJA();
                 }
             }
@@ -723,7 +723,7 @@ namespace ZenveTia
             {
                 if (RdoEnglish.Checked) // 英語
                 {
-                    Properties.Settings.Default.CultureType = CultureName.English;
+                    Properties.Settings.Default.CultureType = CultureName.EN;
                     Resources.SetEN();
                 }
             }

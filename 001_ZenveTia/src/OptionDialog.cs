@@ -1,6 +1,5 @@
 using System;
 using IMUTermResources;
-using JN_WINAPI;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenveTia.Properties;
@@ -392,12 +391,12 @@ namespace ZenveTia
 
             Resources.CurrentCultureChanged += new IMUTermCulture._CurrentCultureChanged(Resources_CurrentCultureChanged);
 
-            if (Settings.Default.CultureType == CultureName.Japanese)
+            if (Settings.Default.CultureType == CultureName.JA)
             {
                 RdoJapanese.Checked = true;
                 Resources.SetJA();
             }
-            else if (Settings.Default.CultureType == CultureName.English)
+            else if (Settings.Default.CultureType == CultureName.EN)
             {
                 RdoEnglish.Checked = true;
                 Resources.SetEN();

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZenveTia.Tests
+{
+    /// <summary>Drives the program's windows as a user would: menus, clicks, modal boxes.</summary>
+    internal static class Ui
+    {
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null)
+                {
+                    return (T)f.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        public static void Pump(int ms)
+        {
+            var sw = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            } while (sw.ElapsedMilliseconds < ms);
+        }
+
+        public static bool WaitFor(Func<bool> condition, int ms = 10000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (sw.ElapsedMilliseconds > ms)
+                {
+                    return false;
+                }
+                Pump(20);
+            }
+            return true;
+        }
+
+        /// <summary>The program's start as Program.Main does it, on default settings, shown and connected.</summary>
+        public static FrmMain StartMain()
+        {
+            Properties.Settings.Default.Reset();
+            var main = new FrmMain();
+            main.Show();
+            Pump(300);
+            return main;
+        }
+
+        /// <summary>
+        /// Runs <paramref name="act"/>; each modal window that opens meanwhile is handed to
+        /// <paramref name="answer"/>, which closes it. Returns the texts of the windows seen.
+        /// </summary>
+        public static List<string> AnswerModals(Action act, Action<Form> answer)
+        {
+            var seen = new List<string>();
+            var handled = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.Modal && f.Visible && handled.Add(f))
+                    {
+                        seen.Add(f.Text + "|" + string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        answer(f);
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                act();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        /// <summary>Answers a modal box with the given result.</summary>
+        public static Action<Form> Reply(DialogResult result)
+        {
+            return f => f.DialogResult = result;
+        }
+    }
+}
