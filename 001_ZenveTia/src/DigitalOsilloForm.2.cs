@@ -304,13 +304,31 @@ namespace ZenveTia
                 LogData[10, LogPtr] = buf[i + 10];
                 LogData[11, LogPtr] = buf[i + 11];
 
+                if (IsTrg)
+                {
+                    // トリガ検出: 前回値(TrgPtr1)から今回値が TrgValue を TrgIsGE の向きに越えた点を TrgPtr2 とし、以後の数を TrgCnt で数える
+                    double now = LogData[(int)TrgItem + 3, LogPtr];
+                    if (TrgPtr1 < 0) TrgCnt = 0;
+                    else if (TrgCnt > 0) TrgCnt++;
+                    else if (TrgIsGE ? (LogData[(int)TrgItem + 3, TrgPtr1] < TrgValue && now >= TrgValue) : (LogData[(int)TrgItem + 3, TrgPtr1] > TrgValue && now <= TrgValue)) { TrgPtr2 = LogPtr; TrgCnt = 1; }
+                    TrgPtr1 = LogPtr;
+                }
+
                 i += 12;
                 LogPtr += 1;
+
+                if (LogPtr >= LogWork.LogLength)
+                {
+                    LogPtr = 0;
+                    if (IsSplitLogSave) SplitOutputLogDataFile();   // バッファが一杯になるごとに分割ファイルへ出力
+                }
             }
 
-            if (LogPtr >= LogWork.LogLength)
+            // トリガ位置以降の波形が表示幅を満たしたら停止
+            int view = (int)((picWave.Width - WaveStartOffset - WaveEndOffset) / X_Div);
+            if (IsTrg && TrgCnt > view - GetTrgOffset(view))
             {
-                LogPtr = 0;
+                HoldEvent();
             }
 
             ReDrawWave();
@@ -419,6 +437,7 @@ namespace ZenveTia
                 {
                     DrawWaveOscillo(e.Graphics, true);
                 }
+                TimeMeasDraw(e.Graphics);
                 DisableDraw = false;
             }
             catch (Exception ex)

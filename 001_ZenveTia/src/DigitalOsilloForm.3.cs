@@ -145,6 +145,12 @@ namespace ZenveTia
                     startWavePtr = 0; 
                 }
 
+                // トリガ位置(ホールド中は並べ替え後の位置)
+                if (startWavePtr == (log ? TrgPtr3 : TrgPtr2))
+                {
+                    sensX = WaveStartOffset + i2 * X_Div;
+                }
+
                 // T値を使用しているとき、時間軸補助線描画
                 if (Settings.Default.WAVE_TimeScaleView)
                 {
@@ -405,6 +411,7 @@ namespace ZenveTia
             // トリガ位置の描画
             if (sensX >= 0.0 && IsTrg)
             {
+                g.DrawLine(TrgPen, sensX, 0, sensX, picWave.Height - WAVE_HOLD_OFFSET2);
                 lblPositionTime.Visible = true;
                 lblPositionTime.Location = new Point((int)sensX + 5, picWave.Location.Y + 5);
                 string temp = string.Empty;

@@ -1000,7 +1000,7 @@ namespace ZenveTia
 					int length = Convert.ToInt32(buf.Substring(buf.IndexOf("]") + 1));
 					if (length != LogWork.LogLength)	//サンプリング数が ログ値と違うとき
 					{
-						LogTimeValueChanged(length);	//ログ情報の新規作成
+						LogTimeValueChanged(length * LogWork.LogPeriod);	//ログ情報の新規作成
 						UpdateHoldView(false);
 					}
 

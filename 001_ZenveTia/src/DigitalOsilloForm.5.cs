@@ -142,7 +142,7 @@ namespace ZenveTia
             if (BackupLogLength != LogWork.LogLength)
             {
                 // ログ表示範囲（時間）を変更
-                LogTimeValueChanged(BackupLogLength);
+                LogTimeValueChanged(BackupLogLength * LogWork.LogPeriod);
             }
             DisableDraw = true;
             PosSettingTime = 0;
@@ -198,7 +198,7 @@ namespace ZenveTia
             if (BackupLogLength != LogWork.LogLength)
             {
                 // ログ表示範囲（時間）を変更
-                LogTimeValueChanged(BackupLogLength);
+                LogTimeValueChanged(BackupLogLength * LogWork.LogPeriod);
             }
             // ホールド中でないなら
             if (tbtnHold.BackColor == SystemColors.Control)
@@ -297,6 +297,7 @@ namespace ZenveTia
                 // ボタンの色を普通に変更
                 tbtnHold.BackColor = SystemColors.Control;
                 tbtnHold.Image = Properties.Resources.PauseHS;
+                tbtnSplitLogSave.Enabled = true;
                 // ボタンの色を普通に変更
                 tbtnHold.BackColor = SystemColors.Control;
                 // トリガ関連のデータをクリア
@@ -529,6 +530,7 @@ namespace ZenveTia
             Properties.Settings.Default.WAVE_Rool_Pos = Rool_Pos;
             Properties.Settings.Default.WAVE_Pitch_Pos = Pitch_Pos;
             Properties.Settings.Default.WAVE_Azimuth_Pos = Azimuth_Pos;
+            ReDrawWave();
         }
 
         // 線の表示ON/OFFチェックボックス

@@ -113,7 +113,7 @@ namespace ZenveTia
 			string tag = box.Tag.ToString();
 			int num = 0;
 			float num2 = 0f;
-			if (tag == "SCALE")
+			if (tag == "SCALE" || tag == "TRG")
 			{
 				num = Convert.ToInt32(box.Text);
 			}
@@ -359,8 +359,8 @@ namespace ZenveTia
 			this.chkAcceleX.Font = (Font) manager.GetObject("chkAcceleX.Font");
 			this.chkAcceleY.Font = (Font) manager.GetObject("chkAcceleY.Font");
 			this.chkAcceleZ.Font = (Font) manager.GetObject("chkAcceleZ.Font");
-			this.chkScale.Font = (Font) manager.GetObject(" chkScale.Font");
-			this.chkTrg.Font = (Font) manager.GetObject(" chkTrg.Font");
+			this.chkScale.Font = (Font) manager.GetObject("chkScale.Font");
+			this.chkTrg.Font = (Font) manager.GetObject("chkTrg.Font");
 			this.chkAngVelY.Font = (Font) manager.GetObject("chkAngVelY.Font");
 			this.chkTrg.Font = (Font) manager.GetObject("chkTrg.Font");
 			this.cmbRool.Font = (Font) manager.GetObject("cmbRool.Font");
@@ -377,7 +377,7 @@ namespace ZenveTia
 			this.cmbScale.Font = (Font) manager.GetObject("cmbScale.Font");
 			this.cmbTrg.Font = (Font) manager.GetObject("cmbTrg.Font");
 			this.cmbTrgCond.Font = (Font) manager.GetObject("cmbTrgCond.Font");
-			this.cmbAngVelY.Font = (Font) manager.GetObject("cmbVel.Font");
+			this.cmbAngVelY.Font = (Font) manager.GetObject("cmbAngVelY.Font");
 			this.grpRool.Font = (Font) manager.GetObject("grpRool.Font");
 			this.grpAngVelZ.Font = (Font) manager.GetObject("grpAngVelZ.Font");
 			this.grpPitch.Font = (Font) manager.GetObject("grpPitch.Font");
@@ -391,9 +391,9 @@ namespace ZenveTia
 			this.grpLogVel.Font = (Font) manager.GetObject("grpLogVel.Font");
 			this.grpMeas.Font = (Font) manager.GetObject("grpMeas.Font");
 			this.grpAngVelX.Font = (Font) manager.GetObject("grpAngVelX.Font");
-			this.grpAcceleX.Font = (Font) manager.GetObject("grpAccelerationX.Font");
-			this.grpAcceleY.Font = (Font) manager.GetObject("grpAccelerationY.Font");
-			this.grpAcceleZ.Font = (Font) manager.GetObject("grpAccelerationZ.Font");
+			this.grpAcceleX.Font = (Font) manager.GetObject("grpAcceleX.Font");
+			this.grpAcceleY.Font = (Font) manager.GetObject("grpAcceleY.Font");
+			this.grpAcceleZ.Font = (Font) manager.GetObject("grpAcceleZ.Font");
 			this.grpScale.Font = (Font) manager.GetObject("grpScale.Font");
 			this.grpTrg.Font = (Font) manager.GetObject("grpTrg.Font");
 			this.grpTrgCond.Font = (Font) manager.GetObject("grpTrgCond.Font");
@@ -428,7 +428,7 @@ namespace ZenveTia
 			this.tabGraphSetting.Size = (Size) manager.GetObject("tabGraphSetting.Size");
 			this.Text = manager.GetString("$this.Text");
 			this.chkRool.Text = manager.GetString("chkRool.Text");
-			this.chkAngVelY.Text = manager.GetString("chkAngularvelocityY.Text");
+			this.chkAngVelY.Text = manager.GetString("chkAngVelY.Text");
 			this.chkPitch.Text = manager.GetString("chkPitch.Text");
 			this.chkMeas.Text = manager.GetString("chkMeas.Text");
 			this.chkAngVelX.Text = manager.GetString("chkAngVelX.Text");

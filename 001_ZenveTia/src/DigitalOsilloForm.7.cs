@@ -167,8 +167,6 @@ namespace ZenveTia
             {
                 using (var sw = new StreamWriter(LogFile, false, Encoding.Unicode))
                 {
-                    string ItemName;
-                    string ItemIndex;
                     string Major = Assembly.GetExecutingAssembly().GetName().Version.Major.ToString();
                     string Minor = Assembly.GetExecutingAssembly().GetName().Version.Minor.ToString("D2");
 
@@ -177,116 +175,10 @@ namespace ZenveTia
                     // row.
                     sw.WriteLine("[Date]" + DateTime.Now.ToString());
                     sw.WriteLine("[Version]" + Major + "." + Minor);
-                    sw.WriteLine("[LogWork.LogLengthgth]" + LogWork.LogLength.ToString());
+                    sw.WriteLine("[LogLength]" + LogWork.LogLength.ToString());
                     sw.WriteLine("[LogData]");
-                    // Only indices 0 to 6 have cases, so the header row holds seven labels while
-                    // each data row below holds twelve values.
-                    for (int i = 0; i < 12; ++i)
-                    {
-                        switch (i)
-                        {
-                            case 0:
-                                // The first three labels are the selected channel names from the
-                                // combo boxes, each followed by its selection index in
-                                // parentheses, e.g. "Name(2)".
-                                ItemName = cmbLogPos.Text;
-                                ItemIndex = "(" + cmbLogPos.SelectedIndex.ToString() + ")";
-                                sw.Write(ItemName + ItemIndex + "\t");
-                                break;
-                            case 1:
-                                ItemName = cmbLogVel.Text;
-                                ItemIndex = "(" + cmbLogVel.SelectedIndex.ToString() + ")";
-                                sw.Write(ItemName + ItemIndex + "\t");
-                                break;
-                            case 2:
-                                ItemName = cmbLogCur.Text;
-                                ItemIndex = "(" + cmbLogCur.SelectedIndex.ToString() + ")";
-                                sw.Write(ItemName + ItemIndex + "\t");
-                                break;
-                            case 3:
-                                // The status and parameter labels are picked by UI language. Every
-                                // branch except Chinese writes the Japanese text.
-                                switch (Res.Language)
-                                {
-                                    case CultureName.JA:
-                                        ItemName = "ステータス";
-                                        break;
-                                    case CultureName.EN:
-                                        ItemName = "ステータス";
-                                        break;
-                                    case CultureName.CN:
-                                        ItemName = "状态";
-                                        break;
-                                    default:
-                                        ItemName = "ステータス";
-                                        break;
-                                }
-                                // The status column is always tagged with the index -1, since no
-                                // combo box selects it.
-                                ItemIndex = "(" + "-1" + ")";
-                                sw.Write(ItemName + ItemIndex + "\t");
-                                break;
-                            case 4:
-                                switch (Res.Language)
-                                {
-                                    case CultureName.JA:
-                                        ItemName = "パラメタ1";
-                                        break;
-                                    case CultureName.EN:
-                                        ItemName = "パラメタ1";
-                                        break;
-                                    case CultureName.CN:
-                                        ItemName = "参数1";
-                                        break;
-                                    default:
-                                        ItemName = "パラメタ1";
-                                        break;
-                                }
-                                // Parameter columns are tagged with the current text of their
-                                // numeric controls rather than a list index.
-                                ItemIndex = "(" + numLogPrm1.Text + ")";
-                                sw.Write(ItemName + ItemIndex + "\t");
-                                break;
-                            case 5:
-                                switch (Res.Language)
-                                {
-                                    case CultureName.JA:
-                                        ItemName = "パラメタ2";
-                                        break;
-                                    case CultureName.EN:
-                                        ItemName = "パラメタ2";
-                                        break;
-                                    case CultureName.CN:
-                                        ItemName = "参数2";
-                                        break;
-                                    default:
-                                        ItemName = "パラメタ2";
-                                        break;
-                                }
-                                ItemIndex = "(" + numLogPrm2.Text + ")";
-                                sw.Write(ItemName + ItemIndex + "\t");
-                                break;
-                            case 6:
-                                switch (Res.Language)
-                                {
-                                    case CultureName.JA:
-                                        ItemName = "パラメタ3";
-                                        break;
-                                    case CultureName.EN:
-                                        ItemName = "パラメタ3";
-                                        break;
-                                    case CultureName.CN:
-                                        ItemName = "参数3";
-                                        break;
-                                    default:
-                                        ItemName = "パラメタ3";
-                                        break;
-                                }
-                                ItemIndex = "(" + numLogPrm3.Text + ")";
-                                sw.Write(ItemName + ItemIndex + "\t");
-                                break;
-                        }
-                    }
+                    // Same column header row as LogDataSaveFile, which tbtnOpen_Click reads.
+                    sw.Write(Resources.Iresx.Main_LogHeaderName);
                     sw.Write("\r\n");
                     // One line per sample: row i holds LogData[0..11, i], tab-separated, for i
                     // from 0 to LogLength-1.
@@ -588,15 +480,14 @@ namespace ZenveTia
             sr.WriteLine("[Date]" + time);
             sr.WriteLine("[Version]" + Major + "." + Minor);
             sr.WriteLine("[LogPeriod]" + LogWork.LogPeriod.ToString());
-            sr.WriteLine("[LogWork.LogLengthgth]" + LogWork.LogLength.ToString());
+            sr.WriteLine("[LogLength]" + LogWork.LogLength.ToString());
             sr.WriteLine("[LogData]");
 
             //プログレスバーのステップ数を1に
             InitProgressBar(Res.Iresx.DigitalOsilloLogSave, 1);
             this.Refresh();
 
-            // The column header row is a single localised resource string, unlike the split files,
-            // which build it from the current channel selections.
+            // The column header row is a single localised resource string, as in the split files.
             sr.Write(Resources.Iresx.Main_LogHeaderName);
             sr.Write("\r\n");
             // Same row layout as the split files: twelve tab-separated channel values per sample,

@@ -1070,7 +1070,10 @@ namespace ZenveTia
                 else
                 {
                     //すぐに描写
-                    waveForm.UpdateLogData(ref WaveBuf, 12);
+                    if (waveForm.EnableDrawWave == true)
+                    {
+                        waveForm.UpdateLogData(ref WaveBuf, 12);
+                    }
                     // With a longer period each sample is drawn at once, so only slots 0-11 are
                     // used.
                     buf_ptr = 0;
@@ -1201,11 +1204,10 @@ namespace ZenveTia
                         break;
 
                     // Takes everything after the six date characters as the index; a stem ending
-                    // in 03 gives LogID 4. The value comes from the last parsed entry, in the
-                    // order they are listed.
+                    // in 03 gives LogID 4. The highest index wins, whatever order they are listed in.
                     if (int.TryParse(logfilename[0].Substring(6), out int res))
                     {
-                        LogID = res + 1;
+                        LogID = Math.Max(LogID, res + 1);
                     }
 
                 }
@@ -1346,9 +1348,8 @@ namespace ZenveTia
                     //最終行の改行を除いて書き込む
                     if (LogMessage.Length > 0)
                     {
-                        // Cuts the last two characters, the trailing Environment.NewLine on
-                        // Windows, because WriteLine adds its own.
-                        LogMessage = LogMessage.Substring(0, LogMessage.Length - 2);
+                        // Cuts the trailing Environment.NewLine, because WriteLine adds its own.
+                        LogMessage = LogMessage.Substring(0, LogMessage.Length - Environment.NewLine.Length);
                         writer.WriteLine(LogMessage);
                         LogMessage = string.Empty;
                     }
@@ -2050,7 +2051,7 @@ namespace ZenveTia
                     if (CustomMessageBox.Show(optdlg, Resources.Iresx.Main_AzimuthDeadbandSetto.Replace(NUM_MARK, optdlg.AzimuthDeadband.ToString("F1")) + Environment.NewLine + Resources.Iresx.CANDlg_OK, Resources.Iresx.Main_CAP_AzimuthAngdeadband, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // The deadband is sent in tenths as a byte: 1.5 becomes 15.
-                        Byte settingval = (Byte)(optdlg.AzimuthDeadband * 10f);
+                        Byte settingval = (Byte)Math.Round(optdlg.AzimuthDeadband * 10f);
 
                         if (WriteCAN.AzimuthDeadband(GetCANIDCommandInput(), settingval))
                         {
@@ -2070,7 +2071,7 @@ namespace ZenveTia
 
                         // Sent in hundredths as a byte: 0.25 becomes 25. The trailing 0 separates
                         // this from the apply request, which passes 1.
-                        Byte settingval = (Byte)(optdlg.LevelingConstant * 100f);
+                        Byte settingval = (Byte)Math.Round(optdlg.LevelingConstant * 100f);
                         if (WriteCAN.LevelingConstant(GetCANIDCommandInput(), settingval, 0))
                         {
                             bkSetRspCmd = IMUCmd.LevelingConstant;
@@ -2095,7 +2096,7 @@ namespace ZenveTia
                     if (tmp == true)
                     {
                         // Taken from the main window's box in hundredths, so 0.37 is sent as 37.
-                        Byte settingval = (Byte)((float)NumLevelingConstant.Value * 100f);
+                        Byte settingval = (Byte)(NumLevelingConstant.Value * 100);
                         if (WriteCAN.LevelingConstant(GetCANIDCommandInput(), settingval, 1))
                         {
                             NumLevelingConstant.ForeColor = Color.Black;
@@ -2195,12 +2196,15 @@ namespace ZenveTia
 
                 case IMUCmd.AzimuthValue:
                     SetRequestNumber(18);
-                    // Read once so the confirmation text and the value sent are the same.
-                    float azimuthval = (float)NumAzimuthValue.Value;
+                    // Read once so the confirmation text and the value sent are the same. A request
+                    // from the options dialog sends the dialog's value, always asks, and waits.
+                    bool fromopt = optdlg.AzimuthValueQueued;
+                    optdlg.AzimuthValueQueued = false;
+                    float azimuthval = fromopt ? optdlg.AzimuthValue() : (float)NumAzimuthValue.Value;
                     bool bContinue = true;
-                    if (Properties.Settings.Default.MessageDisplay == true)
+                    if (Properties.Settings.Default.MessageDisplay == true || fromopt)
                     {
-                        if (CustomMessageBox.Show(this, Resources.Iresx.Main_SetAzimuthAngledeg.Replace(NUM_MARK, azimuthval.ToString("F3")) + Environment.NewLine + Resources.Iresx.CANDlg_OK, Resources.Iresx.Main_CAP_SetAzimuthangle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                        if (CustomMessageBox.Show(fromopt ? (IWin32Window)optdlg : this, Resources.Iresx.Main_SetAzimuthAngledeg.Replace(NUM_MARK, azimuthval.ToString("F3")) + Environment.NewLine + Resources.Iresx.CANDlg_OK, Resources.Iresx.Main_CAP_SetAzimuthangle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                             bContinue = false;
                     }
                     if (bContinue == true)
@@ -2210,6 +2214,11 @@ namespace ZenveTia
                         // decimals.
                         if (WriteCAN.AzimuthValue(GetCANIDCommandInput(), (float)azimuthval))
                         {
+                            if (fromopt)
+                            {
+                                bkSetRspCmd = IMUCmd.AzimuthValue;
+                                break;
+                            }
                             NumAzimuthValue.ForeColor = Color.Black;
                             NumAzimuthValue.Font = AppFont.MeiryoRegular9;
 
@@ -2248,9 +2257,9 @@ namespace ZenveTia
                     SetRspCmd = IMUCmd.None;
                     if (CustomMessageBox.Show(optdlg, Resources.Iresx.Main_SetCANSpeed.Replace(NUM_MARK, optdlg.CANInputVelocity.ToString()) + Environment.NewLine + Resources.Iresx.CANDlg_OK, Resources.Iresx.Main_CAP_SetCANspeed, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        // Sent in hundredths as a short: 12.34 becomes 1234.
+                        // Sent in hundredths as a short to the velocity-input ID: 12.34 becomes 1234.
                         short speedval = (short)(optdlg.CANInputVelocity / 0.01);
-                        if (WriteCAN.CANInputVelocity(GetCANIDCommandInput(), speedval))
+                        if (WriteCAN.CANInputVelocity(GetCANIDVelocityInput(), speedval))
                         {
                             optdlg.NormalEndControlStyle(IMUCmd.CANInputVelocity);
                             CustomMessageBox.Show(optdlg, Resources.Iresx.Main_CANSpeedSetto.Replace(NUM_MARK, optdlg.CANInputVelocity.ToString()), Resources.Iresx.Main_CAP_SetCANspeed, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -3214,6 +3223,66 @@ namespace ZenveTia
                         ErrorMessageBox(optdlg, Resources.Iresx.Main_GetAttitudeAngle_NG, Resources.Iresx.Main_CAP_CANOutONOFF);
                     }
                     break;
+
+                case IMUCmd.OffsetCancel:
+                    GetRequestNumber(1);
+                    if (ReadCAN.OffsetCancel(GetCANIDCommandInput()))
+                    {
+                        bkGetRspCmd = IMUCmd.OffsetCancel;
+                    }
+                    else
+                    {
+                        ErrorMessageBox(optdlg, Resources.Iresx.Main_NoResponseGetCommand, Resources.Iresx.Main_CAP_OffsetCancell);
+                    }
+                    break;
+
+                case IMUCmd.AngularVelocityCalibration:
+                    GetRequestNumber(10);
+                    if (ReadCAN.AngularVelocityCalibration(GetCANIDCommandInput()))
+                    {
+                        bkGetRspCmd = IMUCmd.AngularVelocityCalibration;
+                    }
+                    else
+                    {
+                        ErrorMessageBox(optdlg, Resources.Iresx.Main_NoResponseGetCommand, Resources.Iresx.Main_CAP_angularvelcalibration);
+                    }
+                    break;
+
+                case IMUCmd.AlignmentCorrection:
+                    GetRequestNumber(11);
+                    if (ReadCAN.AlignmentCorrection(GetCANIDCommandInput()))
+                    {
+                        bkGetRspCmd = IMUCmd.AlignmentCorrection;
+                    }
+                    else
+                    {
+                        ErrorMessageBox(optdlg, Resources.Iresx.Main_NoResponseGetCommand, Resources.Iresx.Main_CAP_Alignmentcorrection);
+                    }
+                    break;
+
+                case IMUCmd.AzimuthValue:
+                    GetRequestNumber(18);
+                    if (ReadCAN.AzimuthValue(GetCANIDCommandInput()))
+                    {
+                        bkGetRspCmd = IMUCmd.AzimuthValue;
+                    }
+                    else
+                    {
+                        ErrorMessageBox(optdlg, Resources.Iresx.Main_NoResponseGetCommand, Resources.Iresx.Main_CAP_SetAzimuthangle);
+                    }
+                    break;
+
+                case IMUCmd.CANInputVelocity:
+                    GetRequestNumber(0);
+                    if (ReadCAN.CANInputVelocity(GetCANIDCommandInput()))
+                    {
+                        bkGetRspCmd = IMUCmd.CANInputVelocity;
+                    }
+                    else
+                    {
+                        ErrorMessageBox(optdlg, Resources.Iresx.Main_NoResponseGetCommand, Resources.Iresx.Main_CAP_SetCANspeed);
+                    }
+                    break;
                 // Waits for the read answer. On arrival the value is decoded from ReadCANData and
                 // passed on, and during a full read-out the next read is queued. After 100 ticks
                 // without an answer the read is sent again.
@@ -3325,8 +3394,8 @@ namespace ZenveTia
                                     break;
 
                                 case IMUCmd.STDIDAngularVelocity:
-                                    // CAN IDs are little-endian Int16 from byte 3: bytes 0x34,
-                                    // 0x12 give 0x1234.
+                                    // CAN IDs are little-endian from byte 3, Int16 for standard and
+                                    // Int32 for extended IDs: bytes 0x34, 0x12 give 0x1234.
                                     optdlg.SetSTDIDAngularVelocity(BitConverterEx.ToInt16(ReadCANData, 3, Endian.Little));
                                     if (IsAllParaRead)
                                     {
@@ -3375,7 +3444,7 @@ namespace ZenveTia
                                     break;
 
                                 case IMUCmd.EXTIDAngularVelocity:
-                                    optdlg.SetEXTIDAngularVelocity(BitConverterEx.ToInt16(ReadCANData, 3, Endian.Little));
+                                    optdlg.SetEXTIDAngularVelocity(BitConverterEx.ToInt32(ReadCANData, 3, Endian.Little));
                                     if (IsAllParaRead)
                                     {
                                         GetRspCmd = IMUCmd.EXTIDAcceleration;
@@ -3383,7 +3452,7 @@ namespace ZenveTia
                                     break;
 
                                 case IMUCmd.EXTIDAcceleration:
-                                    optdlg.SetEXTIDAcceleration(BitConverterEx.ToInt16(ReadCANData, 3, Endian.Little));
+                                    optdlg.SetEXTIDAcceleration(BitConverterEx.ToInt32(ReadCANData, 3, Endian.Little));
                                     if (IsAllParaRead)
                                     {
                                         GetRspCmd = IMUCmd.EXTIDPostureAngle;
@@ -3391,7 +3460,7 @@ namespace ZenveTia
                                     break;
 
                                 case IMUCmd.EXTIDPostureAngle:
-                                    optdlg.SetEXTIDPostureAngle(BitConverterEx.ToInt16(ReadCANData, 3, Endian.Little));
+                                    optdlg.SetEXTIDPostureAngle(BitConverterEx.ToInt32(ReadCANData, 3, Endian.Little));
                                     if (IsAllParaRead)
                                     {
                                         GetRspCmd = IMUCmd.EXTIDInputResponse;
@@ -3399,7 +3468,7 @@ namespace ZenveTia
                                     break;
 
                                 case IMUCmd.EXTIDInputResponse:
-                                    optdlg.SetEXTIDInputResponse(BitConverterEx.ToInt16(ReadCANData, 3, Endian.Little));
+                                    optdlg.SetEXTIDInputResponse(BitConverterEx.ToInt32(ReadCANData, 3, Endian.Little));
                                     if (IsAllParaRead)
                                     {
                                         GetRspCmd = IMUCmd.EXTIDCommandInput;
@@ -3407,7 +3476,7 @@ namespace ZenveTia
                                     break;
 
                                 case IMUCmd.EXTIDCommandInput:
-                                    optdlg.SetEXTIDCommandInput(BitConverterEx.ToInt16(ReadCANData, 3, Endian.Little));
+                                    optdlg.SetEXTIDCommandInput(BitConverterEx.ToInt32(ReadCANData, 3, Endian.Little));
                                     if (IsAllParaRead)
                                     {
                                         GetRspCmd = IMUCmd.EXTIDVelocityInput;
@@ -3415,13 +3484,40 @@ namespace ZenveTia
                                     break;
 
                                 case IMUCmd.EXTIDVelocityInput:
-                                    optdlg.SetEXTIDVelocityInput(BitConverterEx.ToInt16(ReadCANData, 3, Endian.Little));
+                                    optdlg.SetEXTIDVelocityInput(BitConverterEx.ToInt32(ReadCANData, 3, Endian.Little));
                                     if (IsAllParaRead)
                                     {
                                         // The last read in the chain; All then ends the full
                                         // read-out on the next tick.
                                         GetRspCmd = IMUCmd.All;
                                     }
+                                    break;
+
+                                // Single reads only; none of these is part of the full read-out.
+                                case IMUCmd.OffsetCancel:
+                                    optdlg.SetOffsetCancel(ReadCANData[2]);
+                                    break;
+                                case IMUCmd.AngularVelocityCalibration:
+                                    optdlg.SetAngularVelocityCalibration(ReadCANData[2]);
+                                    break;
+                                case IMUCmd.AlignmentCorrection:
+                                    optdlg.SetAlignmentCorrection(ReadCANData[2]);
+                                    break;
+                                case IMUCmd.AzimuthValue:
+                                    optdlg.SetAzimuthValue(BitConverterEx.ToInt16(ReadCANData, 2, Endian.Little));
+                                    break;
+                                case IMUCmd.CANInputVelocity:
+                                    optdlg.SetCANInputVelocity(BitConverterEx.ToInt16(ReadCANData, 2, Endian.Little));
+                                    break;
+                                // Byte 2 echoes the stream selector; byte 3 is 0 for on, 1 for off.
+                                case IMUCmd.AngularVelocityData:
+                                    optdlg.SetAngularVelocityData(ReadCANData[3]);
+                                    break;
+                                case IMUCmd.AccelerationData:
+                                    optdlg.SetAccelerationData(ReadCANData[3]);
+                                    break;
+                                case IMUCmd.PostureAngleData:
+                                    optdlg.SetPostureAngleData(ReadCANData[3]);
                                     break;
                             }
 

@@ -69,6 +69,12 @@ namespace ZenveTia
 			fm.CmbCANOutputEndianChanged(RdoCANOutputEndianBig.Checked);
 		}
 
+		public void SetOffsetCancel(byte val)
+		{
+			CmdConfig.OffsetCancel = val;
+			NumOffsetCancel.Value = val;
+		}
+
 		private void NumOffsetCancel_ValueChanged(object sender, EventArgs e)
 		{
 			if ((decimal)CmdConfig.OffsetCancel != NumOffsetCancel.Value)
@@ -303,7 +309,7 @@ namespace ZenveTia
 
 		private void NumAzimuthDeadband_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.AzimuthDeadband != NumAzimuthDeadband.Value)
+			if ((decimal)CmdConfig.AzimuthDeadband != NumAzimuthDeadband.Value * 10)
 			{
 				NumAzimuthDeadband.ForeColor = Color.Red;
 				NumAzimuthDeadband.Font = AppFont.MeiryoBold9;
@@ -342,7 +348,7 @@ namespace ZenveTia
 
 		private void NumLevelingConstant_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.LevelingConstant != NumLevelingConstant.Value)
+			if ((decimal)CmdConfig.LevelingConstant != NumLevelingConstant.Value * 100)
 			{
 				NumLevelingConstant.ForeColor = Color.Red;
 				NumLevelingConstant.Font = AppFont.MeiryoBold9;
@@ -642,6 +648,7 @@ namespace ZenveTia
 			{
 				return;
 			}
+			AzimuthValueQueued = true;
 			fm.SetRspCmd = IMUCmd.AzimuthValue;
 		}
 
@@ -654,9 +661,24 @@ namespace ZenveTia
 			fm.GetRspCmd = IMUCmd.AzimuthValue;
 		}
 
-		public short AzimuthValue()
+		/// <summary>Set by the Set button, so that FrmMain sends this dialog's azimuth rather than its own.</summary>
+		public bool AzimuthValueQueued;
+
+		public float AzimuthValue()
 		{
-			return (short)NumAzimuthValue.Value;
+			return (float)NumAzimuthValue.Value;
+		}
+
+		public void SetAzimuthValue(short val)
+		{
+			CmdConfig.AzimuthValue = (float)Math.Round(val * 0.0054931640625, 3);
+			NumAzimuthValue.Value = (decimal)CmdConfig.AzimuthValue;
+		}
+
+		public void SetCANInputVelocity(short val)
+		{
+			CmdConfig.CANInputVelocity = (short)(val / 100);
+			NumCANInputVelocity.Value = CmdConfig.CANInputVelocity;
 		}
 
 		private void NumCANInputVelocity_ValueChanged(object sender, EventArgs e)

@@ -153,7 +153,7 @@ namespace ZenveTia
         #endregion
 
         #region CAN出力フレームの値を拡張フレームの値で送信（入力指令 速度指令）
-        public void SetEXTIDVelocityInput(short val)
+        public void SetEXTIDVelocityInput(int val)
         {
             NumEXTIDVelocityInput.Value = val;
             CmdConfig.ExtVelocityInput.ID = val;
@@ -411,10 +411,12 @@ namespace ZenveTia
                     RdoAlignmentCorrectionReset.Font = AppFont.MeiryoBold9;
                     break;
                 case IMUCmd.AxisChange:
-                    RdoAlignmentCorrectionRun.BackColor = SystemColors.Control;
-                    RdoAlignmentCorrectionRun.Font = AppFont.MeiryoBold9;
-                    RdoAlignmentCorrectionReset.BackColor = SystemColors.Control;
-                    RdoAlignmentCorrectionReset.Font = AppFont.MeiryoBold9;
+                    RdoAxisChangeZ.BackColor = SystemColors.Control;
+                    RdoAxisChangeZ.Font = AppFont.MeiryoRegular9;
+                    RdoAxisChangeX.BackColor = SystemColors.Control;
+                    RdoAxisChangeX.Font = AppFont.MeiryoRegular9;
+                    RdoAxisChangeY.BackColor = SystemColors.Control;
+                    RdoAxisChangeY.Font = AppFont.MeiryoRegular9;
                     break;
                 case IMUCmd.CANFormat:
                     RdoCANFormatSTD.BackColor = SystemColors.Control;
@@ -683,22 +685,22 @@ namespace ZenveTia
             
             #region 拡張IDの値
             // CAN出力フレームの値を拡張IDの値で送信（角速度）
-            Properties.Settings.Default.ExtAngularVelocityID = (short)NumEXTIDAngularVelocity.Value;
+            Properties.Settings.Default.ExtAngularVelocityID = (int)NumEXTIDAngularVelocity.Value;
             
             // CAN出力フレームの値を拡張IDの値で送信（加速度）
-            Properties.Settings.Default.ExtAccelerationID = (short)NumEXTIDAcceleration.Value;
+            Properties.Settings.Default.ExtAccelerationID = (int)NumEXTIDAcceleration.Value;
             
             // CAN出力フレームの値を拡張IDの値で送信（姿勢角）
-            Properties.Settings.Default.ExtPostureAngleID = (short)NumEXTIDPostureAngle.Value;
+            Properties.Settings.Default.ExtPostureAngleID = (int)NumEXTIDPostureAngle.Value;
 
             // CAN出力フレームの値を拡張IDの値で送信（入力応答）
-            Properties.Settings.Default.ExtInputResponseID = (short)NumEXTIDInputResponse.Value;
+            Properties.Settings.Default.ExtInputResponseID = (int)NumEXTIDInputResponse.Value;
             
             // CAN出力フレームの値を拡張IDの値で送信（入力指令）
-            Properties.Settings.Default.ExtCommandInputID = (short)NumEXTIDCommandInput.Value;
+            Properties.Settings.Default.ExtCommandInputID = (int)NumEXTIDCommandInput.Value;
             
             // CAN出力フレームの値を拡張IDの値で送信（入力指令 速度指令）
-            Properties.Settings.Default.ExtVelocityInputID = (short)NumEXTIDVelocityInput.Value;
+            Properties.Settings.Default.ExtVelocityInputID = (int)NumEXTIDVelocityInput.Value;
             #endregion
         }
 

@@ -282,7 +282,10 @@ namespace ZenveTia
             if (Settings.Default.OptionLocation.X == 0 && Settings.Default.OptionLocation.Y == 0)
                 Location = new Point((Width / 2), (Height / 4));
             else
+            {
+                StartPosition = FormStartPosition.Manual;
                 Location = Settings.Default.OptionLocation;
+            }
 
             NumOffsetCancel.Value = CmdConfig.OffsetCancel;
 

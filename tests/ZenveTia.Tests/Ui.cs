@@ -34,10 +34,12 @@ namespace ZenveTia.Tests
         public static void Pump(int ms)
         {
             var sw = Stopwatch.StartNew();
+            // The adapter's receive thread waits on Invoke for every frame, so the queue is
+            // served without pauses, as Application.Run would serve it.
             do
             {
                 Application.DoEvents();
-                Thread.Sleep(5);
+                Thread.Yield();
             } while (sw.ElapsedMilliseconds < ms);
         }
 
@@ -50,16 +52,24 @@ namespace ZenveTia.Tests
                 {
                     return false;
                 }
-                Pump(20);
+                Pump(10);
             }
             return true;
         }
 
         /// <summary>The program's start as Program.Main does it, on default settings, shown and connected.</summary>
-        public static FrmMain StartMain()
+        public static FrmMain StartMain(Action configure = null, bool reset = true)
         {
-            Properties.Settings.Default.Reset();
+            if (reset)
+            {
+                Properties.Settings.Default.Reset();
+                Properties.Settings.Default.IsUpgrated = true;
+            }
+            configure?.Invoke();
             var main = new FrmMain();
+            // The adapter is released as the process's end would release it, so the next start
+            // finds it free and no frame reaches a window that is gone.
+            main.HandleDestroyed += (s, e) => main.cancomm?.Close();
             main.Show();
             Pump(300);
             return main;
