@@ -222,6 +222,13 @@ namespace Stubs
             {
                 bool ext = format == 1;
                 uint commandId = ext ? (uint)extId[CommandInput] : (uint)stdId[CommandInput];
+                uint velocityId = ext ? (uint)extId[VelocityInput] : (uint)stdId[VelocityInput];
+                if (extended == ext && id == velocityId && frame[0] == 0x01)
+                {
+                    // The CAN input velocity, 01 lo hi 00 ... in hundredths: taken as it is, not acknowledged.
+                    inputVelocity = BitConverter.ToInt16(frame, 1);
+                    return;
+                }
                 if (extended != ext || id != commandId || frame[0] != 0x01)
                 {
                     return;
@@ -348,10 +355,6 @@ namespace Stubs
                     {
                         SetDefaults();
                     }
-                    break;
-                default:
-                    // No register code here: the program's CAN input velocity frame (01 lo hi 00 ...).
-                    inputVelocity = BitConverter.ToInt16(w, 1);
                     break;
             }
         }

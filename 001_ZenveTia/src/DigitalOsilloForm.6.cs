@@ -435,6 +435,7 @@ namespace ZenveTia
 			this.chkAcceleX.Text = manager.GetString("chkAcceleX.Text");
 			this.chkAcceleY.Text = manager.GetString("chkAcceleY.Text");
 			this.chkAcceleZ.Text = manager.GetString("chkAcceleZ.Text");
+			this.chkAzimuth.Text = manager.GetString("chkAzimuth.Text");
 			this.chkScale.Text = manager.GetString("chkScale.Text");
 			this.chkTrg.Text = manager.GetString("chkTrg.Text");
 			this.chkAngVelY.Text = manager.GetString("chkAngVelY.Text");
@@ -470,6 +471,7 @@ namespace ZenveTia
 			this.grpAcceleX.Text = manager.GetString("grpAcceleX.Text");
 			this.grpAcceleY.Text = manager.GetString("grpAcceleY.Text");
 			this.grpAcceleZ.Text = manager.GetString("grpAcceleZ.Text");
+			this.grpAzimuth.Text = manager.GetString("grpAzimuth.Text");
 			this.grpScale.Text = manager.GetString("grpScale.Text");
 			this.grpTrg.Text = manager.GetString("grpTrg.Text");
 			this.grpTrgCond.Text = manager.GetString("grpTrgCond.Text");

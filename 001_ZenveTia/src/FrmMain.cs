@@ -751,7 +751,7 @@ namespace ZenveTia
                             if (LogWork.LogPeriod != tmpdt)
                             {
                                 LogWork.LogPeriod = tmpdt;
-                                waveForm.LogTimeValueChanged();
+                                this.Invoke(new MethodInvoker(waveForm.LogTimeValueChanged));
                             }
                             bChkPeriod = null;
                         }
@@ -2644,7 +2644,7 @@ namespace ZenveTia
                                 case IMUCmd.AzimuthValue:
                                     optdlg.NormalEndControlStyle(IMUCmd.AzimuthValue);
 
-                                    CustomMessageBox.Show(optdlg, Resources.Iresx.Main_AzimuthAngleSettodeg.Replace(NUM_MARK, optdlg.AzimuthValue().ToString()), Resources.Iresx.Main_CAP_SetAzimuthangle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    CustomMessageBox.Show(optdlg, Resources.Iresx.Main_AzimuthAngleSettodeg.Replace(NUM_MARK, optdlg.AzimuthValue().ToString("F3")), Resources.Iresx.Main_CAP_SetAzimuthangle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     break;
                                 case IMUCmd.InitializeSettings:
                                     CustomMessageBox.Show(this, Resources.Iresx.Main_SetInitialized, Resources.Iresx.Main_CAP_SetInit, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -2816,11 +2816,13 @@ namespace ZenveTia
 
         /// <summary>
         /// Clears the queued command before anything else and records the number that a response
-        /// must echo.
+        /// must echo. An answer flagged earlier, such as the acknowledgement of a write that did not
+        /// wait for it, is dropped, so it cannot pass for the answer to this request.
         /// </summary>
         private void SetRequestNumber(int num)
         {
             SetRspCmd = IMUCmd.None;
+            IsRspRcved = false;
             RequestCommand = num;
         }
 
@@ -3574,12 +3576,13 @@ namespace ZenveTia
         }
 
         /// <summary>
-        /// Same as SetRequestNumber for the read machine: clears the queue first, then records the
-        /// number a response must echo.
+        /// Same as SetRequestNumber for the read machine: clears the queue and any earlier answer
+        /// first, then records the number a response must echo.
         /// </summary>
         private void GetRequestNumber(int num)
         {
             GetRspCmd = IMUCmd.None;
+            IsRspRcved = false;
             RequestCommand = num;
         }
 

@@ -274,6 +274,8 @@ namespace ZenveTia
         public OptionDialog(FrmMain _fm)
         {
             InitializeComponent();
+            // Load places the window; with the default start position Mono moves it again when it is shown.
+            StartPosition = FormStartPosition.Manual;
             fm = _fm;
         }
 
@@ -282,10 +284,7 @@ namespace ZenveTia
             if (Settings.Default.OptionLocation.X == 0 && Settings.Default.OptionLocation.Y == 0)
                 Location = new Point((Width / 2), (Height / 4));
             else
-            {
-                StartPosition = FormStartPosition.Manual;
                 Location = Settings.Default.OptionLocation;
-            }
 
             NumOffsetCancel.Value = CmdConfig.OffsetCancel;
 

@@ -157,7 +157,7 @@ namespace ZenveTia.Tests
             {
                 Console.SetOut(stdout);
                 Ui.Get<ComboBox>(main, "CmbCANFormat").SelectedIndex = 0;
-                main.Dispose();
+                Ui.Close(main);
                 ImuDefaults();
             }
         }
@@ -204,7 +204,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
             }
         }
 
@@ -226,7 +226,7 @@ namespace ZenveTia.Tests
 
                 // Restart: the program closes (and saves), the settings are read back from disk.
                 main.Close();
-                main.Dispose();
+                Ui.Close(main);
                 Properties.Settings.Default.Reload();
                 main = new FrmMain();
                 main.Show();
@@ -242,7 +242,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
                 Properties.Settings.Default.Reset();
                 Properties.Settings.Default.Save();
             }
@@ -278,7 +278,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
                 Properties.Settings.Default.Reset();
                 Properties.Settings.Default.Save();
             }

@@ -72,7 +72,7 @@ namespace ZenveTia.Tests
                 }
                 finally
                 {
-                    main.Dispose();
+                    Ui.Close(main);
                 }
             }
         }
@@ -95,7 +95,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
             }
         }
 
@@ -146,7 +146,8 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
+                Properties.Settings.Default.Reset();
                 Directory.Delete(folder, true);
             }
         }
@@ -186,7 +187,7 @@ namespace ZenveTia.Tests
                 }
                 finally
                 {
-                    main.Dispose();
+                    Ui.Close(main);
                 }
             }
         }
@@ -212,7 +213,7 @@ namespace ZenveTia.Tests
                 }
                 finally
                 {
-                    main.Dispose();
+                    Ui.Close(main);
                 }
             }
         }
@@ -244,7 +245,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
             }
         }
 
@@ -291,7 +292,7 @@ namespace ZenveTia.Tests
                 }
                 finally
                 {
-                    main.Dispose();
+                    Ui.Close(main);
                 }
             }
         }
@@ -310,7 +311,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
             }
 
             Properties.Settings.Default.Reload();
@@ -324,7 +325,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
                 Properties.Settings.Default.Reset();
             }
         }

@@ -76,7 +76,7 @@ namespace ZenveTia.Tests
             Assert.Equal("01-03-00-00-00-00-00-53", bus.Last);
             read.ExtendedCANID(0x500, 11);
             Assert.Equal("01-0E-0B-00-00-00-00-53", bus.Last);
-            Assert.All(bus.Sent, f => Assert.Equal(0x500u == f.Item1 || f.Item1 == 0x12, true));
+            Assert.All(bus.Sent, f => Assert.True(f.Item1 == 0x500u || f.Item1 == 0x12));
 
             Assert.False(new WriteCANData(null).OffsetCancel(0x500));
             Assert.False(new ReadCANData(null).CANFormat(0x500));
@@ -117,7 +117,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
             }
         }
 
@@ -136,7 +136,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
             }
         }
 

@@ -49,7 +49,7 @@ namespace ZenveTia.Tests
             }
             finally
             {
-                main.Dispose();
+                Ui.Close(main);
             }
         }
 

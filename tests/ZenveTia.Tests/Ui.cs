@@ -76,6 +76,24 @@ namespace ZenveTia.Tests
         }
 
         /// <summary>
+        /// Closes every window the test left open, then the main window as File→Exit does, so
+        /// the adapter stops before the window is gone.
+        /// </summary>
+        public static void Close(FrmMain main)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+            {
+                f.Close();
+                f.Dispose();
+            }
+            if (!main.IsDisposed)
+            {
+                main.Close();
+            }
+            main.Dispose();
+        }
+
+        /// <summary>
         /// Runs <paramref name="act"/>; each modal window that opens meanwhile is handed to
         /// <paramref name="answer"/>, which closes it. Returns the texts of the windows seen.
         /// </summary>
