@@ -10,33 +10,6 @@ namespace ZenveTia.Tests
     /// <summary>The main window's jobs, on the PCAN stand-in and the simulated IMU.</summary>
     public class MainWindowTests
     {
-        /// <summary>What the simulated IMU prints of the frames it receives.</summary>
-        private sealed class SensorLog : IDisposable
-        {
-            private readonly TextWriter saved = Console.Out;
-            private readonly StringWriter text = new StringWriter();
-
-            public SensorLog()
-            {
-                Console.SetOut(TextWriter.Synchronized(text));
-            }
-
-            public bool Saw(string frame)
-            {
-                return text.ToString().Contains("IMU rx " + frame);
-            }
-
-            public int Count(string frame)
-            {
-                return text.ToString().Split('\n').Count(l => l.StartsWith("IMU rx " + frame));
-            }
-
-            public void Dispose()
-            {
-                Console.SetOut(saved);
-            }
-        }
-
         private static T Ctl<T>(FrmMain main, string name) => Ui.Get<T>(main, name);
 
         private static void Click(FrmMain main, string name)

@@ -11,25 +11,6 @@ namespace ZenveTia.Tests
     /// <summary>Tool→Options: each setting written to and read from the simulated IMU through FrmMain's timers.</summary>
     public class OptionTests
     {
-        /// <summary>What the simulated IMU prints of the frames it receives.</summary>
-        private sealed class SensorLog : IDisposable
-        {
-            private readonly TextWriter saved = Console.Out;
-            private readonly StringWriter text = new StringWriter();
-
-            public SensorLog()
-            {
-                Console.SetOut(TextWriter.Synchronized(text));
-            }
-
-            public bool Saw(string frame) => text.ToString().Contains("IMU rx " + frame);
-
-            public void Dispose()
-            {
-                Console.SetOut(saved);
-            }
-        }
-
         private static T C<T>(object form, string name) => Ui.Get<T>(form, name);
 
         private static bool Idle(FrmMain main) => main.SetRspCmd == IMUCmd.None && main.GetRspCmd == IMUCmd.None && !main.IsAllParaRead

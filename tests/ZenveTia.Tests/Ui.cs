@@ -132,4 +132,31 @@ namespace ZenveTia.Tests
             return f => f.DialogResult = result;
         }
     }
+
+    /// <summary>What the simulated IMU prints of the frames it receives.</summary>
+    internal sealed class SensorLog : IDisposable
+    {
+        private readonly System.IO.TextWriter saved = Console.Out;
+        private readonly System.IO.StringWriter text = new System.IO.StringWriter();
+
+        public SensorLog()
+        {
+            Console.SetOut(System.IO.TextWriter.Synchronized(text));
+        }
+
+        public bool Saw(string frame)
+        {
+            return text.ToString().Contains("IMU rx " + frame);
+        }
+
+        public int Count(string frame)
+        {
+            return text.ToString().Split('\n').Count(l => l.StartsWith("IMU rx " + frame));
+        }
+
+        public void Dispose()
+        {
+            Console.SetOut(saved);
+        }
+    }
 }
