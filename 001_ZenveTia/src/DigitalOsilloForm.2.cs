@@ -306,11 +306,26 @@ namespace ZenveTia
 
                 if (IsTrg)
                 {
-                    // トリガ検出: 前回値(TrgPtr1)から今回値が TrgValue を TrgIsGE の向きに越えた点を TrgPtr2 とし、以後の数を TrgCnt で数える
+                    // トリガ検出: 前回値(TrgPtr1)から今回値が TrgValue を TrgIsGE の向きに越えた点を
+                    // TrgPtr2 とし、以後の数を TrgCnt で数える
                     double now = LogData[(int)TrgItem + 3, LogPtr];
-                    if (TrgPtr1 < 0) TrgCnt = 0;
-                    else if (TrgCnt > 0) TrgCnt++;
-                    else if (TrgIsGE ? (LogData[(int)TrgItem + 3, TrgPtr1] < TrgValue && now >= TrgValue) : (LogData[(int)TrgItem + 3, TrgPtr1] > TrgValue && now <= TrgValue)) { TrgPtr2 = LogPtr; TrgCnt = 1; }
+                    if (TrgPtr1 < 0)
+                    {
+                        TrgCnt = 0;
+                    }
+                    else if (TrgCnt > 0)
+                    {
+                        TrgCnt++;
+                    }
+                    else
+                    {
+                        double prev = LogData[(int)TrgItem + 3, TrgPtr1];
+                        if (TrgIsGE ? (prev < TrgValue && now >= TrgValue) : (prev > TrgValue && now <= TrgValue))
+                        {
+                            TrgPtr2 = LogPtr;
+                            TrgCnt = 1;
+                        }
+                    }
                     TrgPtr1 = LogPtr;
                 }
 
@@ -320,7 +335,11 @@ namespace ZenveTia
                 if (LogPtr >= LogWork.LogLength)
                 {
                     LogPtr = 0;
-                    if (IsSplitLogSave) SplitOutputLogDataFile();   // バッファが一杯になるごとに分割ファイルへ出力
+                    // バッファが一杯になるごとに分割ファイルへ出力
+                    if (IsSplitLogSave)
+                    {
+                        SplitOutputLogDataFile();
+                    }
                 }
             }
 

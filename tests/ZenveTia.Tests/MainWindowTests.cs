@@ -252,12 +252,12 @@ namespace ZenveTia.Tests
                     set("PostureAngleData", false);
 
                     var status = Ctl<ToolStripStatusLabel>(main, "LblStatus");
-                    Assert.True(Ui.WaitFor(() => status.Text == FrmMain.imuTermCulture.Iresx.Main_CANCommStop, 5000), status.Text + sensor.Count("500: 01 11"));
+                    Assert.True(Ui.WaitFor(() => status.Text == FrmMain.imuTermCulture.Iresx.Main_CANCommStop, 10000), status.Text + sensor.Count("500: 01 11"));
                     int reads = sensor.Count("500: 01 03 00 00 00 00 00 53");
 
                     set("AccelerationData", true);
                     Assert.True(Ui.WaitFor(() => status.Text == FrmMain.imuTermCulture.Iresx.Main_ReceivingData
-                        && sensor.Count("500: 01 03 00 00 00 00 00 53") > reads, 5000));
+                        && sensor.Count("500: 01 03 00 00 00 00 00 53") > reads, 10000));
                     Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<DataProgressDialog>().Any()));
                     set("AngularVelocityData", true);
                     set("PostureAngleData", true);

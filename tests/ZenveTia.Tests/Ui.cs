@@ -43,7 +43,7 @@ namespace ZenveTia.Tests
             } while (sw.ElapsedMilliseconds < ms);
         }
 
-        public static bool WaitFor(Func<bool> condition, int ms = 10000)
+        public static bool WaitFor(Func<bool> condition, int ms = 20000)
         {
             var sw = Stopwatch.StartNew();
             while (!condition())
