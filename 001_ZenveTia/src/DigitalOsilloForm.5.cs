@@ -366,6 +366,11 @@ namespace ZenveTia
                     hSclWave.Value = hSclWave.Maximum;
                 }
             }
+            // 全データが表示範囲に収まるならスクロールバーを隠し、先頭から描画
+            else
+            {
+                hSclWave.Visible = false;
+            }
         }
 
         // X軸表示エリアのON/OFFボタンのクリック

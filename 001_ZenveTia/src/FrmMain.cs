@@ -2647,6 +2647,8 @@ namespace ZenveTia
                                     CustomMessageBox.Show(optdlg, Resources.Iresx.Main_AzimuthAngleSettodeg.Replace(NUM_MARK, optdlg.AzimuthValue().ToString("F3")), Resources.Iresx.Main_CAP_SetAzimuthangle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     break;
                                 case IMUCmd.InitializeSettings:
+                                    // The sensor is back at its defaults; the program takes the same.
+                                    ParameterInit();
                                     CustomMessageBox.Show(this, Resources.Iresx.Main_SetInitialized, Resources.Iresx.Main_CAP_SetInit, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     break;
                                 case IMUCmd.CANInputVelocity:
@@ -3653,15 +3655,15 @@ namespace ZenveTia
 
                 CmbCANBaudRate.ForeColor = Color.Red;
                 CmbCANBaudRate.Font = AppFont.MeiryoBold9;
-                // The text is saved as is, so FrmMain_Load's switch must know every text the combo
-                // can show.
-                Properties.Settings.Default.BaudRate = CmbCANBaudRate.Text;
             }
             else
             {
                 CmbCANBaudRate.ForeColor = Color.Black;
                 CmbCANBaudRate.Font = AppFont.MeiryoRegular9;
             }
+            // The text is saved as is, so FrmMain_Load's switch must know every text the combo
+            // can show.
+            Properties.Settings.Default.BaudRate = CmbCANBaudRate.Text;
             // Focus moves to a hidden label so the combo does not stay highlighted after a choice.
             this.LblDummy.Focus();
         }
@@ -4008,18 +4010,19 @@ namespace ZenveTia
             this.label4.Text = res.GetString("label4.Text");
             this.label7.Text = res.GetString("label7.Text");
             this.LblLogFile.Text = res.GetString("LblLogFile.Text");
-            // The status labels get their resource defaults back, which replaces any live status
-            // or log text until the next update.
-            this.LblMessage.Text = res.GetString("LblMessage.Text");
+            // The status label gets its resource default back until the next update; the message
+            // label, the USB label and the log menu item keep showing a running log and an open
+            // adapter.
+            this.LblMessage.Text = IsLog ? Resources.Iresx.Main_LogOutProgress : res.GetString("LblMessage.Text");
             this.LblStatus.Text = res.GetString("LblStatus.Text");
-            this.LblUsb.Text = res.GetString("LblUsb.Text");
+            this.LblUsb.Text = IsUsbConnect ? this.LblUsb.Text : res.GetString("LblUsb.Text");
             this.MenuAbort.Text = res.GetString("MenuAbort.Text");
             this.MenuExit.Text = res.GetString("MenuExit.Text");
             this.MenuFile.Text = res.GetString("MenuFile.Text");
             this.MenuHelp.Text = res.GetString("MenuHelp.Text");
             this.MenuInitializeSettings.Text = res.GetString("MenuInitializeSettings.Text");
             this.MenuLog.Text = res.GetString("MenuLog.Text");
-            this.MenuLogStart.Text = res.GetString("MenuLogStart.Text");
+            this.MenuLogStart.Text = IsLog ? STOP : res.GetString("MenuLogStart.Text");
             this.MenuMaxForm.Text = res.GetString("MenuMaxForm.Text");
             this.MenuMessageDisplay.Text = res.GetString("MenuMessageDisplay.Text");
             this.MenuMinForm.Text = res.GetString("MenuMinForm.Text");

@@ -107,6 +107,21 @@ namespace ZenveTia.Tests
             }
         }
 
+        /// <summary>Every text and tool tip that the Japanese resources hold shows the current culture's value.</summary>
+        private static void AssertTextsOfTheCulture(DigitalOsilloForm chart, ResourceManager rm)
+        {
+            foreach (System.Collections.DictionaryEntry entry in rm.GetResourceSet(new System.Globalization.CultureInfo("ja"), true, false))
+            {
+                string key = (string)entry.Key;
+                Match m = Regex.Match(key, @"^(\w+)\.(Text|ToolTipText)$");
+                if (m.Success)
+                {
+                    object control = Ui.Get<object>(chart, m.Groups[1].Value);
+                    Assert.True(rm.GetString(key) == (string)control.GetType().GetProperty(m.Groups[2].Value).GetValue(control), key);
+                }
+            }
+        }
+
         private static MouseEventArgs At(int x, int y, int delta = 0) => new MouseEventArgs(MouseButtons.Left, 1, x, y, delta);
 
         // ---- one test per job ----
@@ -151,6 +166,20 @@ namespace ZenveTia.Tests
                 Assert.False(Held(chart));
                 Assert.True(Ui.Get<ToolStripButton>(chart, "tbtnSplitLogSave").Enabled);
                 Assert.True(Ui.WaitFor(() => Ptr(chart) > 5));
+
+                // A hold whose data fits the view draws from the first sample, without the bar.
+                var bar = Ui.Get<HScrollBar>(chart, "hSclWave");
+                var logTime = Ui.Get<NumericUpDown>(chart, "numLogTime");
+                decimal seconds = logTime.Value;
+                logTime.Value = 25;
+                Click(chart, "tbtnHold");
+                Assert.True(bar.Visible);
+                Click(chart, "tbtnHold");
+                Cycle(main, 10, 100);
+                Click(chart, "tbtnHold");
+                Assert.False(bar.Visible);
+                Click(chart, "tbtnHold");
+                logTime.Value = seconds;
             });
         }
 
@@ -422,11 +451,13 @@ namespace ZenveTia.Tests
                 try
                 {
                     FrmMain.imuTermCulture.SetEN();
+                    AssertTextsOfTheCulture(chart, rm);
                     Assert.Equal("Chart", chart.Text);
                     Assert.Equal("Show", Ui.Get<CheckBox>(chart, "chkAngVelY").Text);
                     Assert.StartsWith("Acceleration X", Ui.Get<GroupBox>(chart, "grpAcceleX").Text);
                     Assert.StartsWith("Azimuth", Ui.Get<GroupBox>(chart, "grpAzimuth").Text);
                     FrmMain.imuTermCulture.SetJA();
+                    AssertTextsOfTheCulture(chart, rm);
                     Assert.Equal("チャート", chart.Text);
                     Assert.Equal("表示", Ui.Get<CheckBox>(chart, "chkAngVelY").Text);
                 }

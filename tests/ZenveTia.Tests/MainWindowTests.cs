@@ -91,6 +91,12 @@ namespace ZenveTia.Tests
                 Click(main, "MenuLogStart");
                 Ui.Pump(1300);
                 Assert.NotEqual("00:00:00", Ctl<ToolStripStatusLabel>(main, "LblLogTimeSpan").Text);
+                // Opening Options sets the saved language again; the live state stays.
+                Click(main, "MenuOptions");
+                Application.OpenForms.OfType<OptionDialog>().Single().Dispose();
+                Assert.Contains("PCAN_USB", Ctl<ToolStripStatusLabel>(main, "LblUsb").Text);
+                Assert.Equal(FrmMain.imuTermCulture.Iresx.Main_LogOutProgress, Ctl<ToolStripStatusLabel>(main, "LblMessage").Text);
+                Assert.Equal("停止", Ctl<ToolStripMenuItem>(main, "MenuLogStart").Text);
                 Click(main, "MenuLogStart");
                 Ui.Pump(300);
                 int rows = File.ReadAllLines(file).Length;
@@ -174,6 +180,8 @@ namespace ZenveTia.Tests
                 try
                 {
                     Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<DataProgressDialog>().Any()));
+                    Ctl<ComboBox>(main, "CmbCANOutputEndian").SelectedIndex = 0;
+                    Properties.Settings.Default.StdAngularVelocityID = 0x320;
                     var boxes = Ui.AnswerModals(() =>
                     {
                         Click(main, "MenuInitializeSettings");
@@ -183,6 +191,9 @@ namespace ZenveTia.Tests
                     Assert.True(sensor.Saw("500: 01 13 54 53 43 00 00 00"));
                     Assert.Equal(2, boxes.Count);
                     Assert.DoesNotContain(FrmMain.imuTermCulture.Iresx.Main_NoResponse, boxes[1]);
+                    // The program takes the sensor's defaults too.
+                    Assert.Equal(Endian.Big, CmdConfig.endian);
+                    Assert.Equal(0x319, Properties.Settings.Default.StdAngularVelocityID);
                 }
                 finally
                 {
@@ -205,6 +216,10 @@ namespace ZenveTia.Tests
                 Assert.Equal(Color.Red, baud.ForeColor);
                 Assert.Equal(Color.Red, endian.ForeColor);
                 Assert.Equal("250k", Properties.Settings.Default.BaudRate);
+                baud.SelectedIndex = 2;
+                Assert.Equal(Color.Black, baud.ForeColor);
+                Assert.Equal("500k", Properties.Settings.Default.BaudRate);
+                baud.SelectedIndex = 1;
                 Assert.Equal(Endian.Little, CmdConfig.endian);
 
                 var status = Ctl<ToolStripStatusLabel>(main, "LblStatus");
