@@ -224,14 +224,17 @@ internal class CKvaser : ICANComm
 			};
 			if (canlibCLSNET.Canlib.canSetBusParams(canHandle, freq, 0, 0, 0, 0, 0) != 0)
 			{
+				canlibCLSNET.Canlib.canClose(canHandle);
 				return false;
 			}
 			if (canlibCLSNET.Canlib.kvSetNotifyCallback(canHandle, Callback, IntPtr.Zero, 1u) != 0)
 			{
+				canlibCLSNET.Canlib.canClose(canHandle);
 				return false;
 			}
 			if (canlibCLSNET.Canlib.canBusOn(canHandle) != 0)
 			{
+				canlibCLSNET.Canlib.canClose(canHandle);
 				return false;
 			}
 			bOpen = true;

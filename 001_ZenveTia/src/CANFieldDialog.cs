@@ -327,6 +327,7 @@ namespace ZenveTia
             e.Graphics.FillRectangle(bshBack, e.Bounds);
             //文字を描く
             e.Graphics.DrawString(title, e.Font, bshFore, e.Bounds, strFormat);
+            strFormat.Dispose();
         }
 
 

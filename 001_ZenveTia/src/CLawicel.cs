@@ -79,6 +79,11 @@ namespace ZenveTia
                             goto case "500K";
                     }
                     canHandle = CANUSB.canusb_Open(IntPtr.Zero, pchBaudrate, 0, uint.MaxValue, 1);
+                    // A failed open gives zero or a negative error code, not a handle.
+                    if ((int)canHandle <= 0)
+                    {
+                        return false;
+                    }
 
                     rxThread = new Thread(CANRXThread);
                     rxThread.Start();

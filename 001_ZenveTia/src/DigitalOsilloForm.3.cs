@@ -181,7 +181,7 @@ namespace ZenveTia
 
                             string ret = Second.ToString("F1") + " [s]";
                             FontWidth = picWave.Height - WAVE_HOLD_OFFSET2;
-                            g.DrawString(ret, TimeFont, new SolidBrush(Color.FromKnownColor(KnownColor.White)), position1, FontWidth);
+                            g.DrawString(ret, TimeFont, Brushes.White, position1, FontWidth);
                         }
                     }
                 }
@@ -824,7 +824,7 @@ namespace ZenveTia
                     }
                 }
                 CancelQuickMonitor();        // 該当ポイントでない場合、クイック監視を終了 
-                picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandOpen));
+                picWave.Cursor = HandOpenCursor;
             }
             catch (Exception ex)
             {

@@ -561,7 +561,7 @@ namespace ZenveTia
 				PitchFont = AppFont.ArialRegular8;
 				AzimuthFont = AppFont.ArialRegular8;
 
-				picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandOpen));
+				picWave.Cursor = HandOpenCursor;
 
 				ReDrawWave();
 
@@ -612,7 +612,7 @@ namespace ZenveTia
 					EnableWaveOffsetMove = true;
 
 					//カーソルの見た目の変更
-					picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandClose));
+					picWave.Cursor = HandCloseCursor;
 				}
 			} 
 			else	//未選択の時
@@ -620,7 +620,7 @@ namespace ZenveTia
 				if (IsHold)
 				{
 					//カーソルの見た目の変更
-					picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandClose));
+					picWave.Cursor = HandCloseCursor;
 				}
 				else
 				{
@@ -643,7 +643,7 @@ namespace ZenveTia
 			if (IsHold)
 			{
 				//カーソルの見た目の変更
-				picWave.Cursor = new Cursor(new MemoryStream(Properties.Resources.HandOpen));
+				picWave.Cursor = HandOpenCursor;
 			}
 			else
 			{
@@ -948,6 +948,7 @@ namespace ZenveTia
 		/// <param name="e"></param>
 		private void tbtnOpen_Click(object sender, EventArgs e)
 		{
+			StreamReader sr = null;
 			try
 			{
 				OpenFileDialog.Title = Res.Iresx.DigitalOsilloLogOpenTitle;
@@ -987,7 +988,7 @@ namespace ZenveTia
 						tbtnHold.PerformClick();
 					}
 
-					StreamReader sr = new StreamReader(OpenFileDialog.FileName);
+					sr = new StreamReader(OpenFileDialog.FileName);
 					string buf = sr.ReadLine();		//[LogView 識別子]
 					buf = sr.ReadLine().Trim('\n');
 					
@@ -1042,6 +1043,7 @@ namespace ZenveTia
 			}
 			catch
 			{
+				sr?.Close();
 				DataMsg.Close();
 				this.Cursor = Cursors.Default;
 				Res.Iresx.CommonFileFormatError();

@@ -589,6 +589,8 @@ namespace ZenveTia
 			};
 			e.Graphics.DrawString(text, f, Brushes.Navy, e.Bounds, format);
 			brush.Dispose();
+			f.Dispose();
+			format.Dispose();
 		}
 	}
 }

@@ -334,10 +334,11 @@ namespace ZenveTia
                     }
                     SaveFileDialog.Title = Res.Iresx.DigitalOsilloLogeSaveTitle;
 
-                    // The chosen name stays in SaveFileDialog.FileName, and LogDataSaveFile later
-                    // writes to that name.
+                    // The chosen name is kept in TimingFileName, as the other saves share the
+                    // dialog, and LogDataSaveFile later writes to that name.
                     if (SaveFileDialog.ShowDialog() == DialogResult.OK)
                     {
+                        TimingFileName = SaveFileDialog.FileName;
                         if (IsHold)
                         {
                             tbtnHold.PerformClick();
@@ -433,6 +434,7 @@ namespace ZenveTia
                     }
                     // Exceptions thrown while writing reach the catch below, which shows the error
                     // and stops the timer but leaves the panel and flag set.
+                    SaveFileDialog.FileName = TimingFileName;
                     LogDataSaveFile(StartTime);
                     TimingTimer.Enabled = false;
                     Res.Iresx.LogSavedSuccess();

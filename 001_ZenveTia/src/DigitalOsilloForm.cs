@@ -44,6 +44,9 @@ namespace ZenveTia
         private bool DisableDraw = false;
         private bool DisableTimeMeasDraw = false;
         private readonly LineStyleDialog LineDlg = new LineStyleDialog();
+        // 手のカーソル(マウス操作のたびに作らず使い回す)
+        private readonly Cursor HandOpenCursor = new Cursor(new System.IO.MemoryStream(Properties.Resources.HandOpen));
+        private readonly Cursor HandCloseCursor = new Cursor(new System.IO.MemoryStream(Properties.Resources.HandClose));
         private bool _HoldEnabled = false;
         private readonly int OldDelta = 0;
         private bool ScaleX = false;
@@ -209,6 +212,8 @@ namespace ZenveTia
 
         private int prevcmbScaleIndex;
         private string StartTime = string.Empty;
+        // 計測タイマー開始時に選んだ保存ファイル
+        private string TimingFileName = string.Empty;
 
         // 共用の時計として使用する時間
         private System.DateTime LapTimer;

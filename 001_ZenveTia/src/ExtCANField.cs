@@ -103,13 +103,14 @@ namespace ZenveTia
         /// <summary>
         /// Index 0 is padded to eight hex digits and the others to two: for example, "1A" in the ID
         /// becomes "0000001A" and "f" becomes "0F". Valid input moves focus to the next box, or to
-        /// Send after the last one. Invalid input shows a warning and keeps focus in the box.
+        /// Send after the last one. Invalid input, not hex or longer than the box holds, shows a
+        /// warning and keeps focus in the box.
         /// </summary>
         private void CheckCANInputData(TextBox txt)
         {
             if (CurrentIndex <= 8)
             {
-                if (Tool.IsHexString(txt.Text))
+                if (Tool.IsHexString(txt.Text) && txt.TextLength <= txt.MaxLength)
                 {
                     IsInput = true;
                     if (txt.TabIndex == 0)

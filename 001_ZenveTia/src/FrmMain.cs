@@ -706,12 +706,12 @@ namespace ZenveTia
                     // cleared by the All state or an error.
                     GetRspCmd = IMUCmd.CANBaudRate;
                     IsAllParaRead = true;
-
-                    this.Invoke(new MethodInvoker(delegate ()
-                    {
-                        CANCommunicationStatus(CanStatus.Connect);
-                    }));
                 }
+
+                this.Invoke(new MethodInvoker(delegate ()
+                {
+                    CANCommunicationStatus(CanStatus.Connect);
+                }));
 
                 IsFirst = true;
                 // Restarts period detection so the output period is measured again after each
@@ -872,14 +872,18 @@ namespace ZenveTia
             // updates and the 21st refreshes again; with 0 every update refreshes.
             if (RefreshCount >= MAX_Refresh)
             {
-                ViewMonitor();
-
-                if (IsLog == true)
+                // The refresh reads the form's controls, so it is marshalled to the UI thread too.
+                this.Invoke(new MethodInvoker(delegate ()
                 {
-                    // Written before StoreLogData, so a flush holds rows from earlier updates and
-                    // the current row goes out with the next flush.
-                    WriteLogDataFile();
-                }
+                    ViewMonitor();
+
+                    if (IsLog == true)
+                    {
+                        // Written before StoreLogData, so a flush holds rows from earlier updates
+                        // and the current row goes out with the next flush.
+                        WriteLogDataFile();
+                    }
+                }));
 
                 RefreshCount = 0;
             }
@@ -1115,8 +1119,8 @@ namespace ZenveTia
                     LblStatus.Text = Resources.Iresx.Main_CANCommProgress;
                     LblStatus.ForeColor = Color.White;
                     LblStatus.BackColor = Color.Blue;
-                    // The alive check starts only from this state, on the first frame with
-                    // parameter reading on.
+                    // The alive check starts only from this state, on the first frame after a
+                    // connect.
                     TimerAliveCheck.Enabled = true;
 
                     break;
@@ -1185,9 +1189,9 @@ namespace ZenveTia
             DateTime dt = DateTime.Now;
             string CurrentDate = dt.ToString("yyMMdd");
 
-            // Lists files in the folder whose names start with today's date and end in .csv; this
-            // throws if the folder does not exist.
-            string[] entries =
+            // Lists files in the folder whose names start with today's date and end in .csv; a
+            // missing folder lists none, and CheckCreateLogFile makes it when a log starts.
+            string[] entries = Directory.Exists(Properties.Settings.Default.LogFolder) == false ? new string[0] :
                 Directory.GetFileSystemEntries(Properties.Settings.Default.LogFolder, CurrentDate + "*.csv");
 
             //ファイルが１つも存在しない場合は、LogID=00
@@ -1195,13 +1199,13 @@ namespace ZenveTia
             {
                 foreach (string item in entries)
                 {
-                    // Scanning stops at the first name that has more than one dot or a stem
-                    // shorter than eight characters.
+                    // Names that have more than one dot or a stem shorter than eight characters
+                    // are skipped.
                     string[] logfilename = Path.GetFileName(item).Split(new char[] { '.' });
                     if (logfilename.Length != 2)
-                        break;
+                        continue;
                     if (logfilename[0].Length < 8)
-                        break;
+                        continue;
 
                     // Takes everything after the six date characters as the index; a stem ending
                     // in 03 gives LogID 4. The highest index wins, whatever order they are listed in.
@@ -1386,12 +1390,17 @@ namespace ZenveTia
 
         }
         /// <summary>
-        /// Ends logging and restores the idle labels. Rows still in LogMessage are not written
-        /// here, and StartLogStatus clears them.
+        /// Ends logging, writes the rows still in LogMessage and restores the idle labels.
         /// </summary>
         private void StopLogStatus()
         {
             IsLog = false;
+            // Rows buffered since the last refresh go out now, so the file ends with the last
+            // update; with none, as at a disconnect without a log, no file is touched.
+            if (LogMessage.Length > 0)
+            {
+                WriteLogDataFile();
+            }
             // Freezes the elapsed time shown in LblLogTimeSpan until the next start.
             sw.Stop();
 
@@ -1427,10 +1436,13 @@ namespace ZenveTia
         {
             if (IsCANDrvierSearch == true)
             {
-                SearchCANDrvier();
-                // Cleared after the search, so a device message during a dialog shown by the
-                // search asks for one more search.
+                // Cleared before the search and the timer held while it runs, so a dialog shown by
+                // the search is not stacked again; a device message meanwhile asks for one more
+                // search after it.
                 IsCANDrvierSearch = false;
+                TimerCANDriverSearch.Enabled = false;
+                SearchCANDrvier();
+                TimerCANDriverSearch.Enabled = true;
             }
         }
 
@@ -3926,7 +3938,7 @@ namespace ZenveTia
             CmdConfig.AngularVelocityOutput = 0;
             CmdConfig.AverageTime = 5;
             CmdConfig.AzimuthDeadband = 3;
-            NumLevelingConstant.Value = (decimal)0.01;
+            NumLevelingConstant.Value = (decimal)0.1;
             CmdConfig.LevelingConstant = 10;
             CmdConfig.AxisChange = 1;
             CmbCANFormat.SelectedIndex = 0;//Standard

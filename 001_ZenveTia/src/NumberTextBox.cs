@@ -43,20 +43,23 @@ namespace ZenveTia
             // BackSpace は通す
             if (key != 8)
             {
+                // キャレット位置に入力(選択範囲は置き換え)した後のテキスト
+                string text = this.Text.Remove(this.SelectionStart, this.SelectionLength).Insert(this.SelectionStart, key.ToString());
+
                 // 入力されるキーチェック
                 switch (NumberType)
                 {
                     case NumberTextBoxType.SignedDecimal:
-                        isValidKey = (Regex.IsMatch(this.Text + key, @"^[+-]?[0-9]*\.?[0-9]*$"));
+                        isValidKey = (Regex.IsMatch(text, @"^[+-]?[0-9]*\.?[0-9]*$"));
                         break;
                     case NumberTextBoxType.SignedInteger:
-                        isValidKey = (Regex.IsMatch(this.Text + key, @"^[+-]?[0-9]*$"));
+                        isValidKey = (Regex.IsMatch(text, @"^[+-]?[0-9]*$"));
                         break;
                     case NumberTextBoxType.UnsignedDecimal:
-                        isValidKey = (Regex.IsMatch(this.Text + key, @"^[0-9]*\.?[0-9]*$"));
+                        isValidKey = (Regex.IsMatch(text, @"^[0-9]*\.?[0-9]*$"));
                         break;
                     case NumberTextBoxType.UnsignedInteger:
-                        isValidKey = (Regex.IsMatch(this.Text + key, @"^[0-9]*$"));
+                        isValidKey = (Regex.IsMatch(text, @"^[0-9]*$"));
                         break;
                     default:
                         throw new NotSupportedException();
@@ -106,6 +109,9 @@ namespace ZenveTia
 
                 // 全選択状態にする
                 this.SelectAll();
+
+                // 不正なテキストのままフォーカスを移さない
+                e.Cancel = true;
             }
         }
     }

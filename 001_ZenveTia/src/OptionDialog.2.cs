@@ -22,7 +22,7 @@ namespace ZenveTia
 			CmdConfig.AverageTime = 5;
 			NumAzimuthDeadband.Value = 0.3m;
 			CmdConfig.AzimuthDeadband = 3;
-			NumLevelingConstant.Value = 0.01m;
+			NumLevelingConstant.Value = 0.1m;
 			CmdConfig.LevelingConstant = 10;
 			RdoAngularVelocityCalibrationRun.Checked = true;
 			RdoAlignmentCorrectionRun.Checked = true;

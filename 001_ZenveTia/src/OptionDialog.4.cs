@@ -51,7 +51,7 @@ namespace ZenveTia
             BtnGetAzimuthValue.Text = resources.GetString("BtnGetAzimuthValue.Text");
             BtnGetCANBaudRate.Text = resources.GetString("BtnGetCANBaudRate.Text");
             BtnGetCANFormat.Text = resources.GetString("BtnGetCANFormat.Text");
-            BtnGetCANInputVelocaity.Text = resources.GetString("BtnGetCANOutputCycle.Text");
+            BtnGetCANInputVelocaity.Text = resources.GetString("BtnGetCANInputVelocaity.Text");
             BtnGetCANOutputCycle.Text = resources.GetString("BtnGetCANOutputCycle.Text");
             BtnGetCANOutputEndian.Text = resources.GetString("BtnGetCANOutputEndian.Text");
             BtnGetEXTIDAcceleration.Text = resources.GetString("BtnGetEXTIDAcceleration.Text");
@@ -59,7 +59,7 @@ namespace ZenveTia
             BtnGetEXTIDCommandInput.Text = resources.GetString("BtnGetEXTIDCommandInput.Text");
             BtnGetEXTIDInputResponse.Text = resources.GetString("BtnGetEXTIDInputResponse.Text");
             BtnGetEXTIDPostureAngle.Text = resources.GetString("BtnGetEXTIDPostureAngle.Text");
-            BtnGetEXTIDVelocityInput.Text = resources.GetString("BtnGetEXTIDPostureAngle.Text");
+            BtnGetEXTIDVelocityInput.Text = resources.GetString("BtnGetEXTIDVelocityInput.Text");
             BtnGetLevelingConstant.Text = resources.GetString("BtnGetLevelingConstant.Text");
             BtnGetOffsetCancel.Text = resources.GetString("BtnGetOffsetCancel.Text");
             BtnGetPostureAngleData.Text = resources.GetString("BtnGetPostureAngleData.Text");

@@ -407,6 +407,8 @@ namespace ZenveTia
         bool IsLocation = false;
         private void OptionDialog_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // 閉じたダイアログは破棄されるので、言語切替の通知を外す
+            Resources.CurrentCultureChanged -= Resources_CurrentCultureChanged;
             if (IsLocation)
                 Settings.Default.Save();
         }

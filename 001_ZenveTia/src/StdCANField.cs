@@ -74,7 +74,7 @@ namespace ZenveTia
         {
             if (this.CurrentIndex <= 8)
             {
-                if (Tool.IsHexString(txt.Text))
+                if (Tool.IsHexString(txt.Text) && txt.TextLength <= txt.MaxLength)
                 {
                     this.IsInput = true;
 
@@ -101,8 +101,8 @@ namespace ZenveTia
                     return;
                 }
 
-                // On bad text the message is shown and focus stays in the same box with its text
-                // selected.
+                // On bad text, not hex or longer than the box holds, the message is shown and focus
+                // stays in the same box with its text selected.
                 CustomMessageBox.Show(this, Resources.Iresx.ExCAN_InvalidInputData, Resources.Iresx.ExCAN_EnterDatatoSend, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 txt.SelectAll();
                 txt.Focus();

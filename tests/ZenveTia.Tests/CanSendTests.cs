@@ -181,8 +181,9 @@ namespace ZenveTia.Tests
                     Ui.Pump(20);
                     Assert.Equal("0F", Box(std, 1).Text);
 
-                    // Not hex (or empty): a warning, the text stays and the box keeps the focus.
-                    foreach (string bad in new[] { "zz", "" })
+                    // Not hex, empty, or longer than the box (as a saved row may hold): a warning,
+                    // the text stays and the box keeps the focus.
+                    foreach (string bad in new[] { "zz", "", "123" })
                     {
                         List<string> boxes = Boxes(DialogResult.OK, () => TypeIn(Box(std, 3), bad));
                         Assert.Equal(new[] { Texts.ExCAN_EnterDatatoSend }, boxes);

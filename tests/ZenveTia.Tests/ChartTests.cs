@@ -284,7 +284,9 @@ namespace ZenveTia.Tests
             {
                 Properties.Settings.Default.TimingTimer = 1;
                 string file = Path.Combine(Dir, "timed.log");
+                string split = Path.Combine(Dir, "timedsplit.log");
                 File.Delete(file);
+                File.Delete(split);
                 Panel panel = Ui.Get<Panel>(chart, "pnlTimingTimer");
                 string shown = null;
                 var seen = Ui.AnswerModals(() =>
@@ -292,12 +294,15 @@ namespace ZenveTia.Tests
                     Click(chart, "tbtnTimingTimer");
                     Ui.WaitFor(() => (shown = Ui.Get<TextBox>(chart, "txtTimeDownS").Text) == "01", 3000);
                     Assert.True(panel.Visible);
+                    // A split save started meanwhile picks another name in the same file dialog.
+                    Assert.Single(ClickAnswering(chart, "tbtnSplitLogSave", FileAnswer(split)));
                     Assert.True(Ui.WaitFor(() => !panel.Visible, 5000));
                 }, FileAnswer(file));
                 Assert.Equal("01", shown);
                 Assert.Equal(2, seen.Count);                   // the file dialog, then the report
                 Assert.True(Held(chart));
                 Assert.Equal(2000 + 6, File.ReadAllLines(file).Length);
+                Assert.False(File.Exists(split));
             });
         }
 
@@ -425,12 +430,16 @@ namespace ZenveTia.Tests
             {
                 Click(chart, "tbtnHold");
                 Label quick = Ui.Get<Label>(chart, "lblQuickView");
-                int x = Ui.Get<PictureBox>(chart, "picWave").Width / 2;
+                PictureBox wave = Ui.Get<PictureBox>(chart, "picWave");
+                int x = wave.Width / 2;
+                var cursors = new HashSet<Cursor>();
                 for (int y = 0; y < 600 && !quick.Visible; y += 4)
                 {
                     Ui.Call(chart, "picWave_MouseMove", null, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+                    cursors.Add(wave.Cursor);
                 }
                 Assert.True(quick.Visible);
+                Assert.True(cursors.Count <= 2, "each move away from the curves makes a new cursor");
                 Assert.Equal(10, quick.Text.Split('\n').Length);
                 Assert.Equal(9, Regex.Matches(quick.Text, @"-?\d+\.\d{3}\[").Count);
                 Click(chart, "tbtnHold");

@@ -98,6 +98,8 @@ namespace ZenveTia.Tests
                 Assert.Equal(FrmMain.imuTermCulture.Iresx.Main_LogOutProgress, Ctl<ToolStripStatusLabel>(main, "LblMessage").Text);
                 Assert.Equal("停止", Ctl<ToolStripMenuItem>(main, "MenuLogStart").Text);
                 Click(main, "MenuLogStart");
+                // Rows buffered since the last screen refresh are written at the stop.
+                Assert.Equal("", Ui.Get<string>(main, "LogMessage"));
                 Ui.Pump(300);
                 int rows = File.ReadAllLines(file).Length;
                 Ui.Pump(300);
@@ -122,6 +124,29 @@ namespace ZenveTia.Tests
                 });
                 Assert.Equal(other, Properties.Settings.Default.LogFolder);
                 Assert.Equal(other + @"\" + today + "00.csv", Ctl<TextBox>(main, "TxtLogFile").Text);
+            }
+            finally
+            {
+                Ui.Close(main);
+                Properties.Settings.Default.Reset();
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void AMissingLogFolder_StillStarts_AndIsMadeWhenALogStarts()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "imulog" + Guid.NewGuid().ToString("N"));
+            FrmMain main = Ui.StartMain(() => Properties.Settings.Default.LogFolder = folder);
+            try
+            {
+                string file = folder + @"\" + DateTime.Now.ToString("yyMMdd") + "00.csv";
+                Assert.Equal(file, Ctl<TextBox>(main, "TxtLogFile").Text);
+                Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<DataProgressDialog>().Any()));
+                Click(main, "MenuLogStart");
+                Ui.Pump(300);
+                Click(main, "MenuLogStart");
+                Assert.True(File.ReadAllLines(file).Length > 1);
             }
             finally
             {
@@ -193,6 +218,7 @@ namespace ZenveTia.Tests
                     Assert.DoesNotContain(FrmMain.imuTermCulture.Iresx.Main_NoResponse, boxes[1]);
                     // The program takes the sensor's defaults too.
                     Assert.Equal(Endian.Big, CmdConfig.endian);
+                    Assert.Equal(0.1m, Ctl<NumericUpDown>(main, "NumLevelingConstant").Value);
                     Assert.Equal(0x319, Properties.Settings.Default.StdAngularVelocityID);
                 }
                 finally

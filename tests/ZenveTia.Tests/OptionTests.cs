@@ -331,6 +331,7 @@ namespace ZenveTia.Tests
                 Assert.Equal(2, Click(main, dlg, "MenuInitPara").Count);
                 Assert.True(C<RadioButton>(dlg, "RdoCANFormatSTD").Checked);
                 Assert.Equal(1, C<NumericUpDown>(dlg, "NumEXTIDAngularVelocity").Value);
+                Assert.Equal(0.1m, C<NumericUpDown>(dlg, "NumLevelingConstant").Value);
                 Assert.False(Properties.Settings.Default.CANFormatEXT);
                 Assert.Equal(1, Properties.Settings.Default.ExtAngularVelocityID);
             }
