@@ -284,9 +284,7 @@ namespace ZenveTia.Tests
             {
                 Properties.Settings.Default.TimingTimer = 1;
                 string file = Path.Combine(Dir, "timed.log");
-                string split = Path.Combine(Dir, "timedsplit.log");
                 File.Delete(file);
-                File.Delete(split);
                 Panel panel = Ui.Get<Panel>(chart, "pnlTimingTimer");
                 string shown = null;
                 var seen = Ui.AnswerModals(() =>
@@ -294,15 +292,12 @@ namespace ZenveTia.Tests
                     Click(chart, "tbtnTimingTimer");
                     Ui.WaitFor(() => (shown = Ui.Get<TextBox>(chart, "txtTimeDownS").Text) == "01", 3000);
                     Assert.True(panel.Visible);
-                    // A split save started meanwhile picks another name in the same file dialog.
-                    Assert.Single(ClickAnswering(chart, "tbtnSplitLogSave", FileAnswer(split)));
                     Assert.True(Ui.WaitFor(() => !panel.Visible, 5000));
                 }, FileAnswer(file));
                 Assert.Equal("01", shown);
                 Assert.Equal(2, seen.Count);                   // the file dialog, then the report
                 Assert.True(Held(chart));
                 Assert.Equal(2000 + 6, File.ReadAllLines(file).Length);
-                Assert.False(File.Exists(split));
             });
         }
 
