@@ -432,9 +432,9 @@ namespace ZenveTia
                     {
                         tbtnHold.PerformClick();
                     }
+                    SaveFileDialog.FileName = TimingFileName;
                     // Exceptions thrown while writing reach the catch below, which shows the error
                     // and stops the timer but leaves the panel and flag set.
-                    SaveFileDialog.FileName = TimingFileName;
                     LogDataSaveFile(StartTime);
                     TimingTimer.Enabled = false;
                     Res.Iresx.LogSavedSuccess();

@@ -1191,8 +1191,8 @@ namespace ZenveTia
 
             // Lists files in the folder whose names start with today's date and end in .csv; a
             // missing folder lists none, and CheckCreateLogFile makes it when a log starts.
-            string[] entries = Directory.Exists(Properties.Settings.Default.LogFolder) == false ? new string[0] :
-                Directory.GetFileSystemEntries(Properties.Settings.Default.LogFolder, CurrentDate + "*.csv");
+            string[] entries = Directory.Exists(Properties.Settings.Default.LogFolder) ?
+                Directory.GetFileSystemEntries(Properties.Settings.Default.LogFolder, CurrentDate + "*.csv") : new string[0];
 
             //ファイルが１つも存在しない場合は、LogID=00
             if (0 < entries.Length)
