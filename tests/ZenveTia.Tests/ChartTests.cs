@@ -444,7 +444,7 @@ namespace ZenveTia.Tests
         [Fact]
         public void LanguageChange_RelabelsTheOpenChart_ReadingEveryKeyUnderTheDesignersName()
         {
-            string src = File.ReadAllText(Path.Combine(TestPaths.Root, "001_ZenveTia", "src", "DigitalOsilloForm.6.cs"));
+            string src = File.ReadAllText(Path.Combine(TestPaths.Root, "ZenveTia", "src", "DigitalOsilloForm.SettingsAndCulture.cs"));
             var rm = new ResourceManager(typeof(DigitalOsilloForm));
             var keys = Regex.Matches(src, @"manager\.Get(?:String|Object)\(""([^""]+)""\)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
             Assert.True(keys.Count > 100);

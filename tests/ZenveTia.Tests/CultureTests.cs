@@ -53,7 +53,7 @@ namespace ZenveTia.Tests
         [Fact]
         public void EveryTextTheProgramFillsHoldsTheNumMark_AndNoneHoldsAFormatItem()
         {
-            string src = System.IO.Path.Combine(TestPaths.Root, "001_ZenveTia", "src");
+            string src = System.IO.Path.Combine(TestPaths.Root, "ZenveTia", "src");
             var filled = System.IO.Directory.GetFiles(src, "*.cs")
                 .SelectMany(f => Regex.Matches(System.IO.File.ReadAllText(f), @"Iresx\.(\w+)\.Replace\(NUM_MARK").Cast<Match>())
                 .Select(m => m.Groups[1].Value).Distinct().ToList();

@@ -10,7 +10,7 @@ namespace ZenveTia.Tests
             get
             {
                 string dir = Path.GetDirectoryName(new System.Uri(typeof(TestPaths).Assembly.CodeBase).LocalPath);
-                while (!Directory.Exists(Path.Combine(dir, "001_ZenveTia")))
+                while (!File.Exists(Path.Combine(dir, "IMUTerm.slnx")))
                 {
                     dir = Path.GetDirectoryName(dir);
                 }
