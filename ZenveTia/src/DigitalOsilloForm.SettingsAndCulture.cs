@@ -18,7 +18,7 @@ namespace ZenveTia
 			try
 			{
 				string tag = box.Tag.ToString();
-				float num = 0f;
+				float div = 0f;
 				if (box.Text == "")
 				{
 					return;
@@ -43,52 +43,52 @@ namespace ZenveTia
 				{
 					return;
 				}
-				num = Convert.ToSingle(box.Text);
+				div = Convert.ToSingle(box.Text);
 				switch (tag)
 				{
 					case ANGVEL_X_TAG:
-						Properties.Settings.Default.WAVE_AngVelX_Div = num;
-						AngVelX_Div = num;
+						Properties.Settings.Default.WAVE_AngVelX_Div = div;
+						AngVelX_Div = div;
 						break;
 
 					case ANGVEL_Y_TAG:
-						Properties.Settings.Default.WAVE_AngVelY_Div = num;
-						AngVelY_Div = num;
+						Properties.Settings.Default.WAVE_AngVelY_Div = div;
+						AngVelY_Div = div;
 						break;
 
 					case ANGVEL_Z_TAG:
-						Properties.Settings.Default.WAVE_AngVelZ_Div = num;
-						AngVelZ_Div = num;
+						Properties.Settings.Default.WAVE_AngVelZ_Div = div;
+						AngVelZ_Div = div;
 						break;
 
 					case ACCELE_X_TAG:
-						Properties.Settings.Default.WAVE_AcceleX_Div = num;
-						AcceleX_Div = num;
+						Properties.Settings.Default.WAVE_AcceleX_Div = div;
+						AcceleX_Div = div;
 						break;
 
 					case ACCELE_Y_TAG:
-						Properties.Settings.Default.WAVE_AcceleY_Div = num;
-						AcceleY_Div = num;
+						Properties.Settings.Default.WAVE_AcceleY_Div = div;
+						AcceleY_Div = div;
 						break;
 
 					case ACCELE_Z_TAG:
-						Properties.Settings.Default.WAVE_AcceleZ_Div = num;
-						AcceleZ_Div = num;
+						Properties.Settings.Default.WAVE_AcceleZ_Div = div;
+						AcceleZ_Div = div;
 						break;
 
 					case ROOL_TAG:
-						Properties.Settings.Default.WAVE_Rool_Div = num;
-						Rool_Div = num;
+						Properties.Settings.Default.WAVE_Rool_Div = div;
+						Rool_Div = div;
 						break;
 
 					case PITCH_TAG:
-						Properties.Settings.Default.WAVE_Pitch_Div = num;
-						Pitch_Div = num;
+						Properties.Settings.Default.WAVE_Pitch_Div = div;
+						Pitch_Div = div;
 						break;
 
 					case AZIMUTH_TAG:
-						Properties.Settings.Default.WAVE_Azimuth_Div = num;
-						Azimuth_Div = num;
+						Properties.Settings.Default.WAVE_Azimuth_Div = div;
+						Azimuth_Div = div;
 						break;
 				}
 				this.ComboScaleBackupText = box.Text;
@@ -111,75 +111,75 @@ namespace ZenveTia
 		{
 			ComboBox box = (ComboBox) sender;
 			string tag = box.Tag.ToString();
-			int num = 0;
-			float num2 = 0f;
+			int timeDivOrPosition = 0;
+			float div = 0f;
 			if (tag == "SCALE" || tag == "TRG")
 			{
-				num = Convert.ToInt32(box.Text);
+				timeDivOrPosition = Convert.ToInt32(box.Text);
 			}
 			else
 			{
-				num2 = Convert.ToSingle(box.Text);
+				div = Convert.ToSingle(box.Text);
 			}
 			switch (tag)
 			{
 				case ANGVEL_X_TAG:
-					Properties.Settings.Default.WAVE_AngVelX_Div = num2;
-					AngVelX_Div = num2;
+					Properties.Settings.Default.WAVE_AngVelX_Div = div;
+					AngVelX_Div = div;
 					break;
 
 				case ANGVEL_Y_TAG:
-					Properties.Settings.Default.WAVE_AngVelY_Div = num2;
-					AngVelY_Div = num2;
+					Properties.Settings.Default.WAVE_AngVelY_Div = div;
+					AngVelY_Div = div;
 					break;
 
 				case ANGVEL_Z_TAG:
-					Properties.Settings.Default.WAVE_AngVelZ_Div = num2;
-					AngVelZ_Div = num2;
+					Properties.Settings.Default.WAVE_AngVelZ_Div = div;
+					AngVelZ_Div = div;
 					break;
 
 				case ACCELE_X_TAG:
-					Properties.Settings.Default.WAVE_AcceleX_Div = num2;
-					AcceleX_Div = num2;
+					Properties.Settings.Default.WAVE_AcceleX_Div = div;
+					AcceleX_Div = div;
 					break;
 
 				case ACCELE_Y_TAG:
-					Properties.Settings.Default.WAVE_AcceleY_Div = num2;
-					AcceleY_Div = num2;
+					Properties.Settings.Default.WAVE_AcceleY_Div = div;
+					AcceleY_Div = div;
 					break;
 
 				case ACCELE_Z_TAG:
-					Properties.Settings.Default.WAVE_AcceleZ_Div = num2;
-					AcceleZ_Div = num2;
+					Properties.Settings.Default.WAVE_AcceleZ_Div = div;
+					AcceleZ_Div = div;
 					break;
 
 				case ROOL_TAG:
-					Properties.Settings.Default.WAVE_Rool_Div = num2;
-					Rool_Div = num2;
+					Properties.Settings.Default.WAVE_Rool_Div = div;
+					Rool_Div = div;
 					break;
 
 				case PITCH_TAG:
-					Properties.Settings.Default.WAVE_Pitch_Div = num2;
-					Pitch_Div = num2;
+					Properties.Settings.Default.WAVE_Pitch_Div = div;
+					Pitch_Div = div;
 					break;
 
 				case AZIMUTH_TAG:
-					Properties.Settings.Default.WAVE_Azimuth_Div = num2;
-					Azimuth_Div = num2;
+					Properties.Settings.Default.WAVE_Azimuth_Div = div;
+					Azimuth_Div = div;
 					break;
 
 				case "SCALE":
-					if ((num / LogWork.LogPeriod) > 0)
+					if ((timeDivOrPosition / LogWork.LogPeriod) > 0)
 					{
-						Properties.Settings.Default.WAVE_T_DIV = num;
-						T_Div = num / LogWork.LogPeriod;
+						Properties.Settings.Default.WAVE_T_DIV = timeDivOrPosition;
+						T_Div = timeDivOrPosition / LogWork.LogPeriod;
 						break;
 					}
 					this.cmbScale.SelectedIndex = this.prevcmbScaleIndex;
 					break;
 
 				case "TRG":
-					Properties.Settings.Default.WAVE_TrgPosition = num;
+					Properties.Settings.Default.WAVE_TrgPosition = timeDivOrPosition;
 					break;
 			}
 			this.ReDrawWave();
@@ -252,7 +252,7 @@ namespace ZenveTia
 		private void numLogTime_ValueChanged(object sender, EventArgs e)
 		{
 			Properties.Settings.Default.LogTime = (int) this.numLogTime.Value;
-			int logLen = ((int) this.numLogTime.Value) * 0x3e8;
+			int logLen = ((int) this.numLogTime.Value) * 1000;
 			this.LogTimeValueChanged(logLen);
 			this.BackupLogLength = LogWork.LogLength;
 			this.pnlBase.Focus();
@@ -267,7 +267,7 @@ namespace ZenveTia
 
 		public void LogTimeValueChanged()
 		{
-			LogWork.LogLength = (((int) this.numLogTime.Value) * 0x3e8) / LogWork.LogPeriod;
+			LogWork.LogLength = (((int) this.numLogTime.Value) * 1000) / LogWork.LogPeriod;
 			this.LogData = new double[12, LogWork.LogLength];
 			this.BackupLogLength = LogWork.LogLength;
 			for (int i = 0; i < this.cmbScale.Items.Count; i++)

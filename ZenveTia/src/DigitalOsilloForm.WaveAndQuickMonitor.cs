@@ -25,7 +25,7 @@ namespace ZenveTia
                 picWave.Height =  pnlWave.Height;
             }
             float TwoTermY;
-            float i;
+            float y_scale;
             float shift_sensor;
             float center;
 
@@ -38,11 +38,11 @@ namespace ZenveTia
             // 波形の上下位置を決める場合はここ。
             TwoTermY = picWave.Height / 2;
             TwoTermY -= 8;
-            i = TwoTermY / Y_Div;
-            shift_sensor = i;
-            center = i * Y_Div;
+            y_scale = TwoTermY / Y_Div;
+            shift_sensor = y_scale;
+            center = y_scale * Y_Div;
             TwoTermY += CENTER_OFFSET_LABEL;
-            DrawWaveItem(g, TwoTermY, i, center, shift_sensor);
+            DrawWaveItem(g, TwoTermY, y_scale, center, shift_sensor);
             DrawWaveLine(g, TwoTermY, shift_sensor);
 
             ///波形の表示範囲を取得
@@ -135,9 +135,9 @@ namespace ZenveTia
 
             float jumpdraw = X_Div * minDivView;
 
-            int i2;
+            int column;
 
-            for (i2 = 0; i2 < waveAllRange; i2++)
+            for (column = 0; column < waveAllRange; column++)
             {
                 if (startWavePtr >= LogWork.LogLength)
                 { 
@@ -148,7 +148,7 @@ namespace ZenveTia
                 // トリガ位置(ホールド中は並べ替え後の位置)
                 if (startWavePtr == (log ? TrgPtr3 : TrgPtr2))
                 {
-                    sensX = WaveStartOffset + i2 * X_Div;
+                    sensX = WaveStartOffset + column * X_Div;
                 }
 
                 // T値を使用しているとき、時間軸補助線描画
@@ -157,7 +157,7 @@ namespace ZenveTia
                     timeDivCount++;
                     if (timeDivCount == T_Div)
                     {
-                        g.DrawLine(TimPen[1], timePos + (X_Div * T_Div), TwoTermY + (i * Y_Div), timePos + (X_Div * T_Div), TwoTermY - (i * Y_Div));
+                        g.DrawLine(TimPen[1], timePos + (X_Div * T_Div), TwoTermY + (y_scale * Y_Div), timePos + (X_Div * T_Div), TwoTermY - (y_scale * Y_Div));
                         timeDivCount = 0;
                         timePos += (X_Div * T_Div);
                     }
@@ -186,18 +186,18 @@ namespace ZenveTia
                     }
                 }
                 
-                if ((i2 % minDivView) == 0)
+                if ((column % minDivView) == 0)
                 {
-                    angvelX = TwoTermY - (float)LogData[3, startWavePtr] * AngVelX_Mul / AngVelX_Div * i + AngVelX_Pos;
-                    angvelY = TwoTermY - (float)LogData[4, startWavePtr] * AngVelY_Mul / AngVelY_Div * i + AngVelY_Pos;
-                    angvelZ = TwoTermY - (float)LogData[5, startWavePtr] * AngVelZ_Mul / AngVelZ_Div * i + AngVelZ_Pos;
-                    acceleX = TwoTermY - (float)LogData[6, startWavePtr] * AcceleX_Mul / AcceleX_Div * i + AcceleX_Pos;
-                    acceleY = TwoTermY - (float)LogData[7, startWavePtr] * AcceleY_Mul / AcceleY_Div * i + AcceleY_Pos;
-                    acceleZ = TwoTermY - (float)LogData[8, startWavePtr] * AcceleZ_Mul / AcceleZ_Div * i + AcceleZ_Pos;
-                    roolBase = TwoTermY - (float)LogData[9, startWavePtr] * Rool_Mul / Rool_Div * i + Rool_Pos;
-                    pitchBase = TwoTermY - (float)LogData[10, startWavePtr] * Pitch_Mul / Pitch_Div * i + Pitch_Pos;
-                    azimuthBase = TwoTermY - (float)LogData[11, startWavePtr] * Azimuth_Mul / Azimuth_Div * i + Azimuth_Pos;
-                    if (i2 == 0)
+                    angvelX = TwoTermY - (float)LogData[3, startWavePtr] * AngVelX_Mul / AngVelX_Div * y_scale + AngVelX_Pos;
+                    angvelY = TwoTermY - (float)LogData[4, startWavePtr] * AngVelY_Mul / AngVelY_Div * y_scale + AngVelY_Pos;
+                    angvelZ = TwoTermY - (float)LogData[5, startWavePtr] * AngVelZ_Mul / AngVelZ_Div * y_scale + AngVelZ_Pos;
+                    acceleX = TwoTermY - (float)LogData[6, startWavePtr] * AcceleX_Mul / AcceleX_Div * y_scale + AcceleX_Pos;
+                    acceleY = TwoTermY - (float)LogData[7, startWavePtr] * AcceleY_Mul / AcceleY_Div * y_scale + AcceleY_Pos;
+                    acceleZ = TwoTermY - (float)LogData[8, startWavePtr] * AcceleZ_Mul / AcceleZ_Div * y_scale + AcceleZ_Pos;
+                    roolBase = TwoTermY - (float)LogData[9, startWavePtr] * Rool_Mul / Rool_Div * y_scale + Rool_Pos;
+                    pitchBase = TwoTermY - (float)LogData[10, startWavePtr] * Pitch_Mul / Pitch_Div * y_scale + Pitch_Pos;
+                    azimuthBase = TwoTermY - (float)LogData[11, startWavePtr] * Azimuth_Mul / Azimuth_Div * y_scale + Azimuth_Pos;
+                    if (column == 0)
                     {
                         angvelXZ = GetOldData(TwoTermY, center, angvelX);
                         angvelYZ = GetOldData(TwoTermY, center, angvelY);

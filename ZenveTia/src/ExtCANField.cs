@@ -115,13 +115,13 @@ namespace ZenveTia
                     IsInput = true;
                     if (txt.TabIndex == 0)
                     {
-                        uint value = Convert.ToUInt32(txt.Text, 16);
-                        txt.Text = value.ToString("X8");
+                        uint id = Convert.ToUInt32(txt.Text, 16);
+                        txt.Text = id.ToString("X8");
                     }
                     else
                     {
-                        byte value2 = Convert.ToByte(txt.Text, 16);
-                        txt.Text = value2.ToString("X2");
+                        byte dataByte = Convert.ToByte(txt.Text, 16);
+                        txt.Text = dataByte.ToString("X2");
                     }
                     if (CurrentIndex == 8)
                     {

@@ -277,12 +277,12 @@ internal class CKvaser : ICANComm
 	public bool Write(uint id, byte[] data)
 	{
 		bool result = true;
-		int num = 0;
+		int flag = 0;
 		if (Properties.Settings.Default.CANFormatEXT)
 		{
-			num = 4;
+			flag = 4;
 		}
-		canlibCLSNET.Canlib.canStatus canStatus = canlibCLSNET.Canlib.canWriteWait(canHandle, (int)id, data, 8, num, 500L);
+		canlibCLSNET.Canlib.canStatus canStatus = canlibCLSNET.Canlib.canWriteWait(canHandle, (int)id, data, 8, flag, 500L);
 		if (canStatus != 0)
 		{
 			ErrorMessage = canStatus.ToString();

@@ -80,15 +80,15 @@ namespace ZenveTia
 
                     if (txt.TabIndex == 0)
                     {
-                        uint num = Convert.ToUInt32(txt.Text, 16);
+                        uint id = Convert.ToUInt32(txt.Text, 16);
                         // Pads the identifier to four hex digits, e.g. "1a" becomes "001A".
-                        txt.Text = num.ToString("X4");
+                        txt.Text = id.ToString("X4");
                     }
                     else
                     {
-                        byte num2 = Convert.ToByte(txt.Text, 16);
+                        byte dataByte = Convert.ToByte(txt.Text, 16);
                         // Data bytes become two digits, e.g. "f" becomes "0F".
-                        txt.Text = num2.ToString("X2");
+                        txt.Text = dataByte.ToString("X2");
                     }
 
                     if (this.CurrentIndex == 8)
