@@ -1014,7 +1014,7 @@ namespace ZenveTia
 
 					buf = buf.Trim();
 					string[] res = buf.Split(',');
-					if (res.Length != 12)       //12項目でないとき
+					if (res.Length != LogWork.MonNum)       //12項目でないとき
 					{
 						throw new ArithmeticException();        //フォーマットエラー
 					}
@@ -1026,7 +1026,7 @@ namespace ZenveTia
 						//バッファからデータを取り出す
 						buf = sr.ReadLine();
 						res = buf.Split('\t');
-						for (int j = 0; j < 12; j++)          //12項目分繰り返し
+						for (int j = 0; j < LogWork.MonNum; j++)          //12項目分繰り返し
 						{
 							LogData[j, i] = Convert.ToDouble(res[j]);   //小数点付きの文字列を実数化
 						}

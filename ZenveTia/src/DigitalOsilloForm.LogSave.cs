@@ -185,7 +185,7 @@ namespace ZenveTia
                     for (int i = 0; i < LogWork.LogLength; ++i)
                     {
                         if (i >= LogWork.LogLength) i = 0;
-                        for (int j = 0; j < 12; ++j)
+                        for (int j = 0; j < LogWork.MonNum; ++j)
                         {
                             sw.Write(LogData[j, i].ToString() + "\t");
                         }
@@ -497,7 +497,7 @@ namespace ZenveTia
             for (int i = 0; i < LogWork.LogLength; ++i)
             {
                 if (i >= LogWork.LogLength) i = 0;
-                for (int j = 0; j < 12; ++j)
+                for (int j = 0; j < LogWork.MonNum; ++j)
                 {
                     sr.Write(LogData[j, i].ToString() + "\t");
                 }

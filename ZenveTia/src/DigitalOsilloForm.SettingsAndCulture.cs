@@ -261,14 +261,14 @@ namespace ZenveTia
 		private void LogTimeValueChanged(int len)
 		{
 			LogWork.LogLength = len / LogWork.LogPeriod;
-			this.LogData = new double[12, LogWork.LogLength];
+			this.LogData = new double[LogWork.MonNum, LogWork.LogLength];
 			this.LogPtr = 0;
 		}
 
 		public void LogTimeValueChanged()
 		{
 			LogWork.LogLength = (((int) this.numLogTime.Value) * 1000) / LogWork.LogPeriod;
-			this.LogData = new double[12, LogWork.LogLength];
+			this.LogData = new double[LogWork.MonNum, LogWork.LogLength];
 			this.BackupLogLength = LogWork.LogLength;
 			for (int i = 0; i < this.cmbScale.Items.Count; i++)
 			{

@@ -209,7 +209,7 @@ namespace ZenveTia
                 // ホールド状態に更新
                 IsHold = true;
 
-                double[,] logtemp = new double[12, LogWork.LogLength];
+                double[,] logtemp = new double[LogWork.MonNum, LogWork.LogLength];
                 // トリガー有効なら
                 if (IsTrg)
                 {
@@ -229,7 +229,7 @@ namespace ZenveTia
                     r -= ptr;
                     TrgPtr3 = LogWork.LogLength - pwi - 1;
                     // ログ(GYRO_X、GYRO_Y、GYRO_Z、ACCEL_X、ACCEL_Y、ACCEL_Z、TEMP)のループ
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < LogWork.MonNum; i++)
                     {
                         // データ数分のループ
                         int j = 0;
@@ -248,7 +248,7 @@ namespace ZenveTia
                         }
                     }
                     // 最後にまとめてCloneしてバックアップする（処理速度アップ）
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < LogWork.MonNum; i++)
                     {
                         for (int j = 0; j < LogWork.LogLength; j++)
                         {
@@ -259,7 +259,7 @@ namespace ZenveTia
                 else
                 {
                     // ログ(GYRO_X、GYRO_Y、GYRO_Z、ACCEL_X、ACCEL_Y、ACCEL_Z、TEMP)のループ
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < LogWork.MonNum; i++)
                     {
                         // データ数分のループ
                         int j = 0;
@@ -274,7 +274,7 @@ namespace ZenveTia
                         }
                     }
                     // 最後にまとめてCloneしてバックアップする（処理速度アップ）
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < LogWork.MonNum; i++)
                     {
                         for (int j = 0; j < LogWork.LogLength; j++)
                         {

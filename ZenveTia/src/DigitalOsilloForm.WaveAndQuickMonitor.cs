@@ -188,15 +188,15 @@ namespace ZenveTia
                 
                 if ((column % minDivView) == 0)
                 {
-                    angvelX = TwoTermY - (float)LogData[3, startWavePtr] * AngVelX_Mul / AngVelX_Div * y_scale + AngVelX_Pos;
-                    angvelY = TwoTermY - (float)LogData[4, startWavePtr] * AngVelY_Mul / AngVelY_Div * y_scale + AngVelY_Pos;
-                    angvelZ = TwoTermY - (float)LogData[5, startWavePtr] * AngVelZ_Mul / AngVelZ_Div * y_scale + AngVelZ_Pos;
-                    acceleX = TwoTermY - (float)LogData[6, startWavePtr] * AcceleX_Mul / AcceleX_Div * y_scale + AcceleX_Pos;
-                    acceleY = TwoTermY - (float)LogData[7, startWavePtr] * AcceleY_Mul / AcceleY_Div * y_scale + AcceleY_Pos;
-                    acceleZ = TwoTermY - (float)LogData[8, startWavePtr] * AcceleZ_Mul / AcceleZ_Div * y_scale + AcceleZ_Pos;
-                    roolBase = TwoTermY - (float)LogData[9, startWavePtr] * Rool_Mul / Rool_Div * y_scale + Rool_Pos;
-                    pitchBase = TwoTermY - (float)LogData[10, startWavePtr] * Pitch_Mul / Pitch_Div * y_scale + Pitch_Pos;
-                    azimuthBase = TwoTermY - (float)LogData[11, startWavePtr] * Azimuth_Mul / Azimuth_Div * y_scale + Azimuth_Pos;
+                    angvelX = TwoTermY - (float)LogData[LogWork.ANGVEL_X, startWavePtr] * AngVelX_Mul / AngVelX_Div * y_scale + AngVelX_Pos;
+                    angvelY = TwoTermY - (float)LogData[LogWork.ANGVEL_Y, startWavePtr] * AngVelY_Mul / AngVelY_Div * y_scale + AngVelY_Pos;
+                    angvelZ = TwoTermY - (float)LogData[LogWork.ANGVEL_Z, startWavePtr] * AngVelZ_Mul / AngVelZ_Div * y_scale + AngVelZ_Pos;
+                    acceleX = TwoTermY - (float)LogData[LogWork.ACCELE_X, startWavePtr] * AcceleX_Mul / AcceleX_Div * y_scale + AcceleX_Pos;
+                    acceleY = TwoTermY - (float)LogData[LogWork.ACCELE_Y, startWavePtr] * AcceleY_Mul / AcceleY_Div * y_scale + AcceleY_Pos;
+                    acceleZ = TwoTermY - (float)LogData[LogWork.ACCELE_Z, startWavePtr] * AcceleZ_Mul / AcceleZ_Div * y_scale + AcceleZ_Pos;
+                    roolBase = TwoTermY - (float)LogData[LogWork.ROOL, startWavePtr] * Rool_Mul / Rool_Div * y_scale + Rool_Pos;
+                    pitchBase = TwoTermY - (float)LogData[LogWork.PITCH, startWavePtr] * Pitch_Mul / Pitch_Div * y_scale + Pitch_Pos;
+                    azimuthBase = TwoTermY - (float)LogData[LogWork.AZIMUTH, startWavePtr] * Azimuth_Mul / Azimuth_Div * y_scale + Azimuth_Pos;
                     if (column == 0)
                     {
                         angvelXZ = GetOldData(TwoTermY, center, angvelX);
@@ -705,15 +705,15 @@ namespace ZenveTia
                 float[] PenWidth = new float[9];
                 Pen[] NowPen = new Pen[9];
 
-                Data1[0] = (float)LogData[3, log_sample_index];
-                Data1[1] = (float)LogData[4, log_sample_index];
-                Data1[2] = (float)LogData[5, log_sample_index];
-                Data1[3] = (float)LogData[6, log_sample_index];
-                Data1[4] = (float)LogData[7, log_sample_index];
-                Data1[5] = (float)LogData[8, log_sample_index];
-                Data1[6] = (float)LogData[9, log_sample_index];
-                Data1[7] = (float)LogData[10, log_sample_index];
-                Data1[8] = (float)LogData[11, log_sample_index];
+                Data1[0] = (float)LogData[LogWork.ANGVEL_X, log_sample_index];
+                Data1[1] = (float)LogData[LogWork.ANGVEL_Y, log_sample_index];
+                Data1[2] = (float)LogData[LogWork.ANGVEL_Z, log_sample_index];
+                Data1[3] = (float)LogData[LogWork.ACCELE_X, log_sample_index];
+                Data1[4] = (float)LogData[LogWork.ACCELE_Y, log_sample_index];
+                Data1[5] = (float)LogData[LogWork.ACCELE_Z, log_sample_index];
+                Data1[6] = (float)LogData[LogWork.ROOL, log_sample_index];
+                Data1[7] = (float)LogData[LogWork.PITCH, log_sample_index];
+                Data1[8] = (float)LogData[LogWork.AZIMUTH, log_sample_index];
 
                 OscPos[0] = TwoTermY - Data1[0] * AngVelX_Mul / AngVelX_Div * shift_sensor + AngVelX_Pos;
                 OscPos[1] = TwoTermY - Data1[1] * AngVelY_Mul / AngVelY_Div * shift_sensor + AngVelY_Pos;

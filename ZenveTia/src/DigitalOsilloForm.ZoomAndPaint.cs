@@ -308,7 +308,7 @@ namespace ZenveTia
                 {
                     // トリガ検出: 前回値(TrgPtr1)から今回値が TrgValue を TrgIsGE の向きに越えた点を
                     // TrgPtr2 とし、以後の数を TrgCnt で数える
-                    double now = LogData[(int)TrgItem + 3, LogPtr];
+                    double now = LogData[(int)TrgItem + LogWork.ANGVEL_X, LogPtr];
                     if (TrgPtr1 < 0)
                     {
                         TrgCnt = 0;
@@ -319,7 +319,7 @@ namespace ZenveTia
                     }
                     else
                     {
-                        double prev = LogData[(int)TrgItem + 3, TrgPtr1];
+                        double prev = LogData[(int)TrgItem + LogWork.ANGVEL_X, TrgPtr1];
                         if (TrgIsGE ? (prev < TrgValue && now >= TrgValue) : (prev > TrgValue && now <= TrgValue))
                         {
                             TrgPtr2 = LogPtr;
@@ -329,7 +329,7 @@ namespace ZenveTia
                     TrgPtr1 = LogPtr;
                 }
 
-                i += 12;
+                i += LogWork.MonNum;
                 LogPtr += 1;
 
                 if (LogPtr >= LogWork.LogLength)

@@ -21,7 +21,7 @@ namespace ZenveTia
         static DigitalOsilloForm _ThisForm;
 
         private int BackupLogLength = LogWork.LogLength = Properties.Settings.Default.LogTime * 1000 / LogWork.LogPeriod;
-        private double[,] LogData = new double[12,LogWork.LogLength];
+        private double[,] LogData = new double[LogWork.MonNum,LogWork.LogLength];
         private const int SVON_BIT = 0x1;
         private const int INPOS_BIT = 0x4;
         private const int ALM_BIT = 0x8;

@@ -52,7 +52,7 @@ namespace ZenveTia
         /// Size of WaveBuf. Each sample takes 12 slots, so the buffer holds 50 samples (600 / 12)
         /// before a batched chart update.
         /// </summary>
-        private const int MAX_LOG_SIZE = 600;
+        private const int MAX_LOG_SIZE = LogWork.MonNum * LogWork.LogCount;
         /// <summary>
         /// Chart window. ViewGraph and the period detection in CAN_DataReceived call into it, so it
         /// must exist before frames arrive; FrmMain_Shown creates it.
@@ -1002,16 +1002,16 @@ namespace ZenveTia
 
                     //Rate Graph
                     WaveBuf[buf_ptr] = imudat.counter;
-                    WaveBuf[buf_ptr + 3] = imudat.angularvelocity.X;
-                    WaveBuf[buf_ptr + 4] = imudat.angularvelocity.Y;
-                    WaveBuf[buf_ptr + 5] = imudat.angularvelocity.Z;
+                    WaveBuf[buf_ptr + LogWork.ANGVEL_X] = imudat.angularvelocity.X;
+                    WaveBuf[buf_ptr + LogWork.ANGVEL_Y] = imudat.angularvelocity.Y;
+                    WaveBuf[buf_ptr + LogWork.ANGVEL_Z] = imudat.angularvelocity.Z;
                 }
                 else
                 {
                     WaveBuf[buf_ptr] = 0;
-                    WaveBuf[buf_ptr + 3] = 0;
-                    WaveBuf[buf_ptr + 4] = 0;
-                    WaveBuf[buf_ptr + 5] = 0;
+                    WaveBuf[buf_ptr + LogWork.ANGVEL_X] = 0;
+                    WaveBuf[buf_ptr + LogWork.ANGVEL_Y] = 0;
+                    WaveBuf[buf_ptr + LogWork.ANGVEL_Z] = 0;
                 }
 
 
@@ -1019,38 +1019,38 @@ namespace ZenveTia
                 {
                     //Acceralation Graph
                     WaveBuf[buf_ptr + 1] = imudat.acceleration.X;
-                    WaveBuf[buf_ptr + 6] = imudat.acceleration.X;
-                    WaveBuf[buf_ptr + 7] = imudat.acceleration.Y;
-                    WaveBuf[buf_ptr + 8] = imudat.acceleration.Z;
+                    WaveBuf[buf_ptr + LogWork.ACCELE_X] = imudat.acceleration.X;
+                    WaveBuf[buf_ptr + LogWork.ACCELE_Y] = imudat.acceleration.Y;
+                    WaveBuf[buf_ptr + LogWork.ACCELE_Z] = imudat.acceleration.Z;
                 }
                 else
                 {
                     WaveBuf[buf_ptr + 1] = 0;
-                    WaveBuf[buf_ptr + 6] = 0;
-                    WaveBuf[buf_ptr + 7] = 0;
-                    WaveBuf[buf_ptr + 8] = 0;
+                    WaveBuf[buf_ptr + LogWork.ACCELE_X] = 0;
+                    WaveBuf[buf_ptr + LogWork.ACCELE_Y] = 0;
+                    WaveBuf[buf_ptr + LogWork.ACCELE_Z] = 0;
 
                 }
 
 
                 if (ZenveTia.Properties.Settings.Default.PostureAngleDataOn == true)
                 {
-                    WaveBuf[buf_ptr + 2] = imudat.InputVelocity;
-                    WaveBuf[buf_ptr + 9] = imudat.postureangle.Roll;
-                    WaveBuf[buf_ptr + 10] = imudat.postureangle.Pitch;
-                    WaveBuf[buf_ptr + 11] = imudat.postureangle.Yaw;
+                    WaveBuf[buf_ptr + LogWork.INP_VEL] = imudat.InputVelocity;
+                    WaveBuf[buf_ptr + LogWork.ROOL] = imudat.postureangle.Roll;
+                    WaveBuf[buf_ptr + LogWork.PITCH] = imudat.postureangle.Pitch;
+                    WaveBuf[buf_ptr + LogWork.AZIMUTH] = imudat.postureangle.Yaw;
                 }
                 else
                 {
-                    WaveBuf[buf_ptr + 2] = 0;
-                    WaveBuf[buf_ptr + 9] = 0;
-                    WaveBuf[buf_ptr + 10] = 0;
-                    WaveBuf[buf_ptr + 11] = 0;
+                    WaveBuf[buf_ptr + LogWork.INP_VEL] = 0;
+                    WaveBuf[buf_ptr + LogWork.ROOL] = 0;
+                    WaveBuf[buf_ptr + LogWork.PITCH] = 0;
+                    WaveBuf[buf_ptr + LogWork.AZIMUTH] = 0;
 
                 }
 
                 // Moves to the next sample; at 50 samples buf_ptr reaches 600.
-                buf_ptr = buf_ptr + 12;
+                buf_ptr = buf_ptr + LogWork.MonNum;
 
                 //Log周期が小さい時
                 if (LogWork.LogPeriod < 20)
@@ -1076,7 +1076,7 @@ namespace ZenveTia
                     //すぐに描写
                     if (waveForm.EnableDrawWave == true)
                     {
-                        waveForm.UpdateLogData(ref WaveBuf, 12);
+                        waveForm.UpdateLogData(ref WaveBuf, LogWork.MonNum);
                     }
                     // With a longer period each sample is drawn at once, so only slots 0-11 are
                     // used.
