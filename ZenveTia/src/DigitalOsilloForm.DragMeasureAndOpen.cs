@@ -814,7 +814,6 @@ namespace ZenveTia
 		/// <param name="e"></param>
 		private void trackTimeMeas_MouseUp(object sender, MouseEventArgs e)
 		{
-			TrackBar tbar = (TrackBar)sender;
 			IsMeas = false;
 		}
 

@@ -358,7 +358,7 @@ namespace ZenveTia
                         // still shows the full time after the first tick.
                         LapTimer = DateTime.Now;
                         TimeSpan ts = new TimeSpan(0, 0, 1);
-                        TimeLimit = new TimeSpan(0, 0, (int)Properties.Settings.Default.TimingTimer);
+                        TimeLimit = new TimeSpan(0, 0, Properties.Settings.Default.TimingTimer);
                         TimeLimit += ts;
                         TimingTimer.Enabled = true;
                     }
@@ -395,7 +395,7 @@ namespace ZenveTia
             // TRACK_SCALE, just below the two time-measurement panels with a 3-pixel gap.
             Point pt = new Point()
             {
-                X = pnlWave.Width - pnlTimingTimer.Width - (int)TRACK_SCALE,
+                X = pnlWave.Width - pnlTimingTimer.Width - TRACK_SCALE,
                 Y = pnlTimeMeas1.Height + pnlTimeMeas2.Height + 3
             };
             pnlTimingTimer.Location = pt;

@@ -469,18 +469,15 @@ namespace ZenveTia
         private void DrawWaveItem(Graphics g, float y_center, float y_scale, float y_max, float y_min)
         {
             Brush brushAngVelX, brushAngVelY, brushAngVelZ;
-            Brush brushTrg, brushBack;
             Brush brushAcceleX, brushAcceleY, brushAcceleZ;
             Brush brushRoll, brushPitch, brushYaw;
 
             brushAngVelX = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_AngVelXColor);
             brushAngVelY = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_AngVelYColor);
             brushAngVelZ = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_AngVelZColor);
-            brushTrg = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_TrgColor);
             brushAcceleX = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_AcceleXColor);
             brushAcceleY = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_AcceleYColor);
             brushAcceleZ = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_AcceleZColor);
-            brushBack = new System.Drawing.SolidBrush(Color.White);
             brushRoll = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_RoolColor);
             brushPitch = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_PitchColor);
             brushYaw = new System.Drawing.SolidBrush(Properties.Settings.Default.WAVE_AzimuthColor);

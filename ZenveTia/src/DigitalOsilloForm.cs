@@ -26,7 +26,7 @@ namespace ZenveTia
         private const int INPOS_BIT = 0x4;
         private const int ALM_BIT = 0x8;
         private const int CMDPOS_BIT = 0x2;
-        private const int CMD_BIT = unchecked((int)0x40000000);
+        private const int CMD_BIT = 0x40000000;
         private const int TRACK_SCALE = 10;
         private const int TRACK_LARGE_CHANGE = 50;
         private int LogPtr = 0;

@@ -1732,7 +1732,6 @@ namespace ZenveTia
         /// </summary>
         private bool GetPeakCanDriver()
         {
-            string strFuncName = new StackFrame(true).GetMethod().ReflectedType.Name + ": " + MethodBase.GetCurrentMethod().Name + ": ";
             try
             {
                 PcanHandle = 0;
@@ -2216,7 +2215,7 @@ namespace ZenveTia
                     bool bContinue = true;
                     if (Properties.Settings.Default.MessageDisplay == true || fromopt)
                     {
-                        if (CustomMessageBox.Show(fromopt ? (IWin32Window)optdlg : this, Resources.Iresx.Main_SetAzimuthAngledeg.Replace(NUM_MARK, azimuthval.ToString("F3")) + Environment.NewLine + Resources.Iresx.CANDlg_OK, Resources.Iresx.Main_CAP_SetAzimuthangle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                        if (CustomMessageBox.Show(fromopt ? optdlg : this, Resources.Iresx.Main_SetAzimuthAngledeg.Replace(NUM_MARK, azimuthval.ToString("F3")) + Environment.NewLine + Resources.Iresx.CANDlg_OK, Resources.Iresx.Main_CAP_SetAzimuthangle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                             bContinue = false;
                     }
                     if (bContinue == true)
@@ -4003,9 +4002,9 @@ namespace ZenveTia
 
             // Only these positions and sizes are reloaded; other layout stays as
             // InitializeComponent set it.
-            this.CmbCANFormat.Location = (System.Drawing.Point)((object)(res.GetObject("CmbCANFormat.Location")));
-            this.TxtLogFile.Size = (System.Drawing.Size)((object)(res.GetObject("TxtLogFile.Size")));
-            this.TxtLogFile.Location = (System.Drawing.Point)((object)(res.GetObject("TxtLogFile.Location")));
+            this.CmbCANFormat.Location = (System.Drawing.Point)res.GetObject("CmbCANFormat.Location");
+            this.TxtLogFile.Size = (System.Drawing.Size)res.GetObject("TxtLogFile.Size");
+            this.TxtLogFile.Location = (System.Drawing.Point)res.GetObject("TxtLogFile.Location");
 
             this.BtnAzimuthReset.Text = res.GetString("BtnAzimuthReset.Text");
             this.BtnAzimuthSet.Text = res.GetString("BtnAzimuthSet.Text");

@@ -77,7 +77,7 @@ namespace ZenveTia
 
 		private void NumOffsetCancel_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.OffsetCancel != NumOffsetCancel.Value)
+			if (CmdConfig.OffsetCancel != NumOffsetCancel.Value)
 			{
 				NumOffsetCancel.ForeColor = Color.Red;
 				NumOffsetCancel.Font = AppFont.MeiryoBold9;
@@ -156,7 +156,7 @@ namespace ZenveTia
 
 		private void NumCANOutputCycle_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)Properties.Settings.Default.CANOutputCycle != NumCANOutputCycle.Value)
+			if (Properties.Settings.Default.CANOutputCycle != NumCANOutputCycle.Value)
 			{
 				NumCANOutputCycle.ForeColor = Color.Red;
 				NumCANOutputCycle.Font = AppFont.MeiryoBold9;
@@ -275,7 +275,7 @@ namespace ZenveTia
 
 		private void NumAverageTime_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.AverageTime != NumAverageTime.Value)
+			if (CmdConfig.AverageTime != NumAverageTime.Value)
 			{
 				NumAverageTime.ForeColor = Color.Red;
 				NumAverageTime.Font = AppFont.MeiryoBold9;
@@ -302,14 +302,14 @@ namespace ZenveTia
 
 		public void SetAzimuthDeadband(byte val)
 		{
-			NumAzimuthDeadband.Value = (decimal)((double)val * 0.1);
+			NumAzimuthDeadband.Value = (decimal)(val * 0.1);
 			CmdConfig.AzimuthDeadband = val;
 			DataProgressMsg.Step();
 		}
 
 		private void NumAzimuthDeadband_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.AzimuthDeadband != NumAzimuthDeadband.Value * 10)
+			if (CmdConfig.AzimuthDeadband != NumAzimuthDeadband.Value * 10)
 			{
 				NumAzimuthDeadband.ForeColor = Color.Red;
 				NumAzimuthDeadband.Font = AppFont.MeiryoBold9;
@@ -336,19 +336,19 @@ namespace ZenveTia
 
 		public void SetLevelingConstant(byte val)
 		{
-			NumLevelingConstant.Value = (decimal)((double)val * 0.01);
+			NumLevelingConstant.Value = (decimal)(val * 0.01);
 			CmdConfig.LevelingConstant = val;
 			DataProgressMsg.Step();
 		}
 
 		public void SetLevelingConstant()
 		{
-			NumLevelingConstant.Value = (decimal)((double)CmdConfig.LevelingConstant * 0.01);
+			NumLevelingConstant.Value = (decimal)(CmdConfig.LevelingConstant * 0.01);
 		}
 
 		private void NumLevelingConstant_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.LevelingConstant != NumLevelingConstant.Value * 100)
+			if (CmdConfig.LevelingConstant != NumLevelingConstant.Value * 100)
 			{
 				NumLevelingConstant.ForeColor = Color.Red;
 				NumLevelingConstant.Font = AppFont.MeiryoBold9;
@@ -683,7 +683,7 @@ namespace ZenveTia
 
 		private void NumCANInputVelocity_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.CANInputVelocity != NumCANInputVelocity.Value)
+			if (CmdConfig.CANInputVelocity != NumCANInputVelocity.Value)
 			{
 				NumCANInputVelocity.ForeColor = Color.Red;
 				NumCANInputVelocity.Font = AppFont.MeiryoBold9;
@@ -717,7 +717,7 @@ namespace ZenveTia
 
 		private void NumSTDIDAngularVelocity_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.StdAngularVelocity.ID != NumSTDIDAngularVelocity.Value)
+			if (CmdConfig.StdAngularVelocity.ID != NumSTDIDAngularVelocity.Value)
 			{
 				NumSTDIDAngularVelocity.ForeColor = Color.Red;
 				NumSTDIDAngularVelocity.Font = AppFont.MeiryoBold9;
@@ -751,7 +751,7 @@ namespace ZenveTia
 
 		private void NumSTDIDAcceleration_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.StdAcceleration.ID != NumSTDIDAcceleration.Value)
+			if (CmdConfig.StdAcceleration.ID != NumSTDIDAcceleration.Value)
 			{
 				NumSTDIDAcceleration.ForeColor = Color.Red;
 				NumSTDIDAcceleration.Font = AppFont.MeiryoBold9;
@@ -785,7 +785,7 @@ namespace ZenveTia
 
 		private void NumSTDIDPostureAngle_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.StdPostureAngle.ID != NumSTDIDPostureAngle.Value)
+			if (CmdConfig.StdPostureAngle.ID != NumSTDIDPostureAngle.Value)
 			{
 				NumSTDIDPostureAngle.ForeColor = Color.Red;
 				NumSTDIDPostureAngle.Font = AppFont.MeiryoBold9;
@@ -819,7 +819,7 @@ namespace ZenveTia
 
 		private void NumSTDIDInputResponse_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.StdInputResponse.ID != NumSTDIDInputResponse.Value)
+			if (CmdConfig.StdInputResponse.ID != NumSTDIDInputResponse.Value)
 			{
 				NumSTDIDInputResponse.ForeColor = Color.Red;
 				NumSTDIDInputResponse.Font = AppFont.MeiryoBold9;
@@ -853,7 +853,7 @@ namespace ZenveTia
 
 		private void NumSTDIDCommandInput_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.StdCommandInput.ID != NumSTDIDCommandInput.Value)
+			if (CmdConfig.StdCommandInput.ID != NumSTDIDCommandInput.Value)
 			{
 				NumSTDIDCommandInput.ForeColor = Color.Red;
 				NumSTDIDCommandInput.Font = AppFont.MeiryoBold9;
@@ -887,7 +887,7 @@ namespace ZenveTia
 
 		private void NumSTDIDVelocityInput_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.StdVelocityInput.ID != NumSTDIDVelocityInput.Value)
+			if (CmdConfig.StdVelocityInput.ID != NumSTDIDVelocityInput.Value)
 			{
 				NumSTDIDVelocityInput.ForeColor = Color.Red;
 				NumSTDIDVelocityInput.Font = AppFont.MeiryoBold9;
@@ -921,7 +921,7 @@ namespace ZenveTia
 
 		private void NumEXTIDAngularVelocity_ValueChanged(object sender, EventArgs e)
 		{
-			if ((decimal)CmdConfig.ExtAngularVelocity.ID != NumEXTIDAngularVelocity.Value)
+			if (CmdConfig.ExtAngularVelocity.ID != NumEXTIDAngularVelocity.Value)
 			{
 				NumEXTIDAngularVelocity.ForeColor = Color.Red;
 				NumEXTIDAngularVelocity.Font = AppFont.MeiryoBold9;

@@ -313,7 +313,7 @@ namespace ZenveTia
 
             CmbUpdateCycle.Text = CmdConfig.UpdateCycle.ToString();
 
-            CmbAngularVelocityOutput.SelectedIndex = (int)CmdConfig.AngularVelocityOutput;
+            CmbAngularVelocityOutput.SelectedIndex = CmdConfig.AngularVelocityOutput;
 
             NumAverageTime.Value = CmdConfig.AverageTime;
             NumAzimuthDeadband.Value = (decimal)(CmdConfig.AzimuthDeadband * 0.1);
@@ -346,12 +346,12 @@ namespace ZenveTia
             NumSTDIDCommandInput.Value = Settings.Default.StdCommandInputID;
             NumSTDIDVelocityInput.Value = Settings.Default.StdVelocityInputID;
 
-            NumEXTIDAngularVelocity.Value = (decimal)Settings.Default.ExtAngularVelocityID;
-            NumEXTIDAcceleration.Value = (decimal)Settings.Default.ExtAccelerationID;
-            NumEXTIDPostureAngle.Value = (decimal)Settings.Default.ExtPostureAngleID;
-            NumEXTIDInputResponse.Value = (decimal)Settings.Default.ExtInputResponseID;
-            NumEXTIDCommandInput.Value = (decimal)Settings.Default.ExtCommandInputID;
-            NumEXTIDVelocityInput.Value = (decimal)Settings.Default.ExtVelocityInputID;
+            NumEXTIDAngularVelocity.Value = Settings.Default.ExtAngularVelocityID;
+            NumEXTIDAcceleration.Value = Settings.Default.ExtAccelerationID;
+            NumEXTIDPostureAngle.Value = Settings.Default.ExtPostureAngleID;
+            NumEXTIDInputResponse.Value = Settings.Default.ExtInputResponseID;
+            NumEXTIDCommandInput.Value = Settings.Default.ExtCommandInputID;
+            NumEXTIDVelocityInput.Value = Settings.Default.ExtVelocityInputID;
 
             if (Settings.Default.AngularVelocityDataOn)
                 RdoAngularVelocityDataOn.Checked = true;

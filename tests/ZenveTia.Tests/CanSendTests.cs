@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ZenveTia.Tests
 {
-    /// <summary>Tool→CAN data send: preset frames typed, sent and kept (issue 7).</summary>
+    /// <summary>Tool→CAN data send: preset frames typed, sent and kept.</summary>
     public class CanSendTests
     {
         private static IMUTermResources.IResources Texts => FrmMain.imuTermCulture.Iresx;
