@@ -707,19 +707,19 @@ namespace ZenveTia
 		private void UpdateTimeMeas()
 		{
 			int divider = 0;
-			int shang = 0;
+			int quotient = 0;
 
 			divider = (int)(X_Div * WAVE_OFFSET_MIN);
 
-			int yu1 = trackTimeMeas1.Value % divider;
-			shang = trackTimeMeas1.Value / divider;
-			if (yu1 != 0)
-				trackTimeMeas1.Value = divider * shang;
+			int remainder1 = trackTimeMeas1.Value % divider;
+			quotient = trackTimeMeas1.Value / divider;
+			if (remainder1 != 0)
+				trackTimeMeas1.Value = divider * quotient;
 
-			int yu2 = trackTimeMeas2.Value % divider;
-			shang = trackTimeMeas2.Value / divider;
-			if (yu2 != 0)
-				trackTimeMeas2.Value = divider * shang;
+			int remainder2 = trackTimeMeas2.Value % divider;
+			quotient = trackTimeMeas2.Value / divider;
+			if (remainder2 != 0)
+				trackTimeMeas2.Value = divider * quotient;
 		}
 
 		/// <summary>
