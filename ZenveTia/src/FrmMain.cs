@@ -1441,8 +1441,14 @@ namespace ZenveTia
                 // search after it.
                 IsCANDrvierSearch = false;
                 TimerCANDriverSearch.Enabled = false;
-                SearchCANDrvier();
-                TimerCANDriverSearch.Enabled = true;
+                try
+                {
+                    SearchCANDrvier();
+                }
+                finally
+                {
+                    TimerCANDriverSearch.Enabled = true;
+                }
             }
         }
 
