@@ -674,7 +674,7 @@ namespace ZenveTia
                 }
                 else
                 {
-                    log_top = (int)(hSclWave.Value / X_Div);                    // 表示スタート位置
+                    log_top = hSclWave.Visible ? (int)(hSclWave.Value / X_Div) : 0;    // 表示スタート位置
                     log_sample_index = log_top + (int)((MousePointNew.X - WaveStartOffset) / X_Div) - 1;
                     if (log_sample_index >= LogWork.LogLength)
                     {

@@ -437,6 +437,26 @@ namespace ZenveTia.Tests
                 Assert.True(cursors.Count <= 2, "each move away from the curves makes a new cursor");
                 Assert.Equal(10, quick.Text.Split('\n').Length);
                 Assert.Equal(9, Regex.Matches(quick.Text, @"-?\d+\.\d{3}\[").Count);
+
+                // a full held log, zoomed out until it fits the view: the bar hides and the curves start
+                // at the first sample, so the monitor shows the sample drawn under the cursor
+                Feed(chart, 0, LogWork.LogLength, i => i * 0.01);
+                HScrollBar bar = Ui.Get<HScrollBar>(chart, "hSclWave");
+                for (int n = 0; n < 30 && bar.Visible; n++)
+                {
+                    Click(chart, "ubtnHZoomM");
+                }
+                Assert.False(bar.Visible);
+                Ui.Call(chart, "picWave_MouseLeave", null, EventArgs.Empty);
+                for (int y = 0; y < 600 && !quick.Visible; y += 4)
+                {
+                    Ui.Call(chart, "picWave_MouseMove", null, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+                }
+                Assert.True(quick.Visible);
+                int sample = (int)((x - Ui.Get<float>(chart, "WaveStartOffset")) / Ui.Get<float>(chart, "X_Div")) - 1;
+                Assert.Equal(
+                    Enumerable.Range(LogWork.ANGVEL_X, 9).Select(c => ((float)Data(chart)[c, sample]).ToString("F3")),
+                    Regex.Matches(quick.Text, @"(-?\d+\.\d{3})\[").Cast<Match>().Select(m => m.Groups[1].Value));
                 Click(chart, "tbtnHold");
             });
         }
